@@ -1,0 +1,26 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace lornetra.Tests
+{
+    public class StartTests
+    {
+        // Job 1: the title, copyright and the last two days' draws, newest first.
+        [Fact]
+        public void StartShowsTitleCopyrightAndRecentDraws()
+        {
+            Ui.Fresh(new[] { Ui.Term(-3, 1) + " " + Ui.Day(-3) + " 11111", Ui.Term(-1, 5) + " " + Ui.Day(-1) + " 12345", Ui.Term(0, 2) + " " + Ui.Day(0) + " 67890" });
+            MainForm f = Ui.ShowMain();
+            Assert.Equal("重庆时时彩计划软件", f.Text);
+            Assert.Contains("版权所有：lornetra 2008-2009", Ui.Get<ToolStripStatusLabel>(f, "CoInfo").Text);
+            DataGridView Grid = Ui.Get<DataGridView>(f, "MyKaiJiangGridView1");
+            Assert.Equal(2, Grid.Rows.Count);
+            Assert.Equal(Ui.Term(0, 2), Grid.Rows[0].Cells["TermID"].Value);
+            Assert.Equal("12345", Grid.Rows[1].Cells["AllNO"].Value);
+            Assert.Equal("第" + Ui.Term(0, 2) + "期", Ui.Get<Label>(f, "KaiJiangQiShu").Text);
+            Assert.Equal("67890", Ui.Get<Label>(f, "KaiJiangHaoMa").Text);
+            Assert.Equal(2, Ui.Get<ComboBox>(f, "HeZhiQiHao").Items.Count);
+            f.Dispose();
+        }
+    }
+}
