@@ -26,10 +26,7 @@ namespace lornetra.Tests
         static Ui()
         {
             File.WriteAllText(DrawsFile, "");
-            TcpListener Probe = new TcpListener(IPAddress.Loopback, 0);
-            Probe.Start();
-            int Port = ((IPEndPoint)Probe.LocalEndpoint).Port;
-            Probe.Stop();
+            int Port = FreePort();
             Site = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Dir, "drawsite.py") + "\" " + Port + " \"" + DrawsFile + "\"")
             {
                 UseShellExecute = false,
@@ -39,7 +36,16 @@ namespace lornetra.Tests
             AppDomain.CurrentDomain.DomainUnload += (s, e) => Site.Kill();
             AppDomain.CurrentDomain.ProcessExit += (s, e) => Site.Kill();
             // As the program gets it from http_proxy on a user's machine.
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + Port);
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + Port, true);
+        }
+
+        public static int FreePort()
+        {
+            TcpListener Probe = new TcpListener(IPAddress.Loopback, 0);
+            Probe.Start();
+            int Port = ((IPEndPoint)Probe.LocalEndpoint).Port;
+            Probe.Stop();
+            return Port;
         }
 
         /// <summary>A new database from src/SystemConfig.sql holding these draws
