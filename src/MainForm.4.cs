@@ -220,9 +220,9 @@ namespace lornetra
                         if (PlaMaShuInt > 1)
                         {
                             int MyWangLunCount = MyWangLunArrayList.Count;
-                            // SumNO is reduced modulo the list size only when it exceeds the
-                            // count. A sum already within range indexes the list directly.
-                            if (MyWangLunCount < SumNO)
+                            // SumNO is reduced modulo the list size once it reaches the count,
+                            // so it always indexes the list.
+                            if (MyWangLunCount <= SumNO)
                             {
                                 SumNO = SumNO % MyWangLunCount;
                             }
@@ -425,7 +425,7 @@ namespace lornetra
                         if (PlaMaShuInt > 1)
                         {
                             int MyWangLunCount = MyWangLunArrayList.Count;
-                            if (MyWangLunCount < SumNO)
+                            if (MyWangLunCount <= SumNO)
                             {
                                 SumNO = SumNO % MyWangLunCount;
                             }
@@ -615,7 +615,7 @@ namespace lornetra
                         if (PlaMaShuInt > 1)
                         {
                             int MyWangLunCount = MyWangLunArrayList.Count;
-                            if (MyWangLunCount < SumNO)
+                            if (MyWangLunCount <= SumNO)
                             {
                                 SumNO = SumNO % MyWangLunCount;
                             }
