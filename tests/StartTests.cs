@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,7 +20,7 @@ namespace lornetra.Tests
             Assert.Equal("12345", Grid.Rows[1].Cells["AllNO"].Value);
             Assert.Equal("第" + Ui.Term(0, 2) + "期", Ui.Get<Label>(f, "KaiJiangQiShu").Text);
             Assert.Equal("67890", Ui.Get<Label>(f, "KaiJiangHaoMa").Text);
-            Assert.Equal(2, Ui.Get<ComboBox>(f, "HeZhiQiHao").Items.Count);
+            Assert.Equal(new object[] { Ui.Term(0, 2), Ui.Term(-1, 5) }, Ui.Get<ComboBox>(f, "H1QiHao").Items.Cast<object>());
             f.Dispose();
         }
     }
