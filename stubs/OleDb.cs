@@ -1,6 +1,8 @@
-// Stand-in for the Jet OLE DB provider (the Access database engine), which Mono lacks: the
-// System.Data.OleDb types the project calls, handing the work on to Mono.Data.Sqlite. The
-// database file named by Data Source is an SQLite file; the password is ignored.
+// Stand-in for the Jet OLE DB provider (the Access database engine), which Mono lacks, and for
+// the SQL Server (SQLOLEDB) and Oracle (OraOLEDB.Oracle.1) database servers, which this machine
+// lacks: the System.Data.OleDb types the project calls, handing the work on to Mono.Data.Sqlite.
+// For Jet the database file named by Data Source is an SQLite file; for a server it is the SQLite
+// file <server>.db beside the exe. User, password and pool sizes are ignored.
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Globalization;
@@ -29,6 +31,7 @@ namespace System.Data.OleDb
     {
         private readonly string ConnectionString;
         internal SqliteConnection Sqlite;
+        internal bool IsServer;
 
         public OleDbConnection(string connectionString)
         {
@@ -47,8 +50,13 @@ namespace System.Data.OleDb
             object Provider, Source;
             Parts.TryGetValue("Provider", out Provider);
             Parts.TryGetValue("Data Source", out Source);
-            // Only the Jet provider is here: SQL Server and Oracle have no server on this machine.
-            if (!"Microsoft.Jet.OLEDB.4.0".Equals(Provider as string, StringComparison.OrdinalIgnoreCase))
+            IsServer = "SQLOLEDB".Equals(Provider as string, StringComparison.OrdinalIgnoreCase)
+                || "OraOLEDB.Oracle.1".Equals(Provider as string, StringComparison.OrdinalIgnoreCase);
+            if (IsServer)
+            {
+                Source = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Source + ".db");
+            }
+            else if (!"Microsoft.Jet.OLEDB.4.0".Equals(Provider as string, StringComparison.OrdinalIgnoreCase))
             {
                 throw new OleDbException("The provider " + Provider + " is not available.", -2147467259);
             }
@@ -105,12 +113,22 @@ namespace System.Data.OleDb
             get { return ParameterList; }
         }
 
-        // Jet's date literal #...# (written in the current culture) becomes SQLite date text, and
-        // each ? becomes a numbered parameter bound in order.
+        // Jet's date literal #...# (written in the current culture) becomes SQLite date text, as
+        // does a server's quoted date in the current culture's general format; each ? becomes a
+        // numbered parameter bound in order.
         internal SqliteCommand ToSqlite()
         {
             string Text = Regex.Replace(CommandText, "#([^#]*)#", m =>
                 "'" + DateTime.Parse(m.Groups[1].Value, CultureInfo.CurrentCulture).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'");
+            if (Connection.IsServer)
+            {
+                Text = Regex.Replace(Text, "'([^']*)'", m =>
+                {
+                    DateTime Date;
+                    return DateTime.TryParseExact(m.Groups[1].Value, "G", CultureInfo.CurrentCulture, DateTimeStyles.None, out Date)
+                        ? "'" + Date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'" : m.Value;
+                });
+            }
             string[] Pieces = Text.Split('?');
             SqliteCommand Command = new SqliteCommand(Pieces[0], Connection.Sqlite);
             for (int i = 1; i < Pieces.Length; i++)

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -22,6 +23,29 @@ namespace lornetra.Tests
             Assert.Equal("67890", Ui.Get<Label>(f, "KaiJiangHaoMa").Text);
             Assert.Equal(new object[] { Ui.Term(0, 2), Ui.Term(-1, 5) }, Ui.Get<ComboBox>(f, "H1QiHao").Items.Cast<object>());
             f.Dispose();
+        }
+
+        // Job 1 on a database server: SQL Server, served here by <server>.db beside the exe.
+        [Fact]
+        public void StartReadsTheDrawsFromTheDatabaseServer()
+        {
+            string Server = Path.Combine(Ui.Dir, "dbtest.db");
+            Ui.Fresh(new[] { Ui.Term(-3, 1) + " " + Ui.Day(-3) + " 11111", Ui.Term(-1, 5) + " " + Ui.Day(-1) + " 12345", Ui.Term(0, 2) + " " + Ui.Day(0) + " 67890" });
+            File.Copy(Ui.Db, Server, true);
+            try
+            {
+                Ui.Fresh(new[] { Ui.Term(0, 9) + " " + Ui.Day(0) + " 55555" });
+                Ui.Sql("UPDATE SYS_SDBPre_B SET SDBType = 'SQL Server', SDBServer = 'dbtest'");
+                MainForm f = Ui.ShowMain();
+                DataGridView Grid = Ui.Get<DataGridView>(f, "MyKaiJiangGridView1");
+                Assert.Equal(new object[] { Ui.Term(0, 2), Ui.Term(-1, 5) }, Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["TermID"].Value));
+                Assert.Equal("第" + Ui.Term(0, 2) + "期", Ui.Get<Label>(f, "KaiJiangQiShu").Text);
+                f.Dispose();
+            }
+            finally
+            {
+                File.Delete(Server);
+            }
         }
     }
 }
