@@ -219,23 +219,25 @@ namespace lornetra
                             int TestIntS = 0;
 
                             // Avoids handing out a code string already chosen earlier in this
-                            // refresh. On a clash it tries the next list entry and rescans. After
-                            // 100 clashes it stops rescanning and keeps whatever it reached.
+                            // refresh. On a clash it tries the next list entry and rescans from
+                            // entry 0. After 100 clashes it stops rescanning and keeps whatever it
+                            // reached.
                             for (int TestInt = 0; TestInt < this.HeZhiArrayList.Count; TestInt++)
                             {
                                 if (HouHZStr == HeZhiArrayList[TestInt].ToString())
                                 {
                                     TestIntS++;
                                     // When base plus offset would run past the end of the list,
-                                    // the base goes back to 0 and the offset is kept.
+                                    // the base goes back to 0 and the offset is kept; an offset
+                                    // past the end wraps to the start.
                                     if ((HouSanHeZhiInt64 + TestIntS) >= WangLunCount)
                                     {
                                         HouSanHeZhiInt64 = 0;
                                     }
-                                    HouHZStr = this.MyWangLunArrayList[System.Convert.ToInt16(HouSanHeZhiInt64 + TestIntS)].ToString().Substring(0, System.Convert.ToInt16(PlaMaShuInt));
+                                    HouHZStr = this.MyWangLunArrayList[System.Convert.ToInt16((HouSanHeZhiInt64 + TestIntS) % WangLunCount)].ToString().Substring(0, System.Convert.ToInt16(PlaMaShuInt));
                                     if (TestIntS < 100)
                                     {
-                                        TestInt = 0;
+                                        TestInt = -1;
                                     }
 
                                 }
@@ -259,6 +261,11 @@ namespace lornetra
                         if (j < QiShuInt)
                         {
                             string HouSanPaiHaoStrTemp = this.MyKaiJiangGridView1.Rows[(int)(i - j)].Cells["AllNO"].Value.ToString();
+                            // A row with no draw number can't hit and is not reported.
+                            if (HouSanPaiHaoStrTemp == "")
+                            {
+                                continue;
+                            }
 
                             long Hou1NOInt64 = System.Convert.ToInt64(HouSanPaiHaoStrTemp.Substring(2, 1));
                             long Hou2NOInt64 = System.Convert.ToInt64(HouSanPaiHaoStrTemp.Substring(3, 1));
@@ -366,8 +373,8 @@ namespace lornetra
                 }
 
                 // The first switch computes and the second switch lays out the panels. An
-                // exception in a refresh skips both switches, so the previous panel and text stay
-                // as they were, and nothing is reported.
+                // exception in a refresh skips the layout and replaces the old result with a
+                // failure notice.
                 switch (this.Mytab.SelectedIndex)
                 {
                     case 0:
@@ -442,6 +449,7 @@ namespace lornetra
             }
             catch
             {
+                this.ResultText.Text = "计划计算失败！";
             }
         }
 
@@ -656,11 +664,16 @@ namespace lornetra
             }
             catch (OleDbException OleDbExceptione)
             {
-                // Only these three error codes show a message. Any other OleDb error is ignored.
+                // These three error codes mean the database can't be reached; any other OleDb
+                // error shows a plain failure.
                 if ((OleDbExceptione.ErrorCode == -2147467259) || (OleDbExceptione.ErrorCode == -2147217843)
                     || (OleDbExceptione.ErrorCode == -2147217865))
                 {
                     System.Windows.Forms.MessageBox.Show("数据库访问失败，删除失败！", "提示信息", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                }
+                else
+                {
+                    System.Windows.Forms.MessageBox.Show("删除失败！", "提示信息", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 }
             }
             // Downloads again whether or not the delete succeeded.
@@ -779,8 +792,9 @@ namespace lornetra
                             SelectCommand = "SELECT * FROM CP_ThreeD_B ORDER BY TermID";
 
                             myCommand = new OleDbDataAdapter(SelectCommand, ConnectionStr);
-                            // Fills the same DataSet table again, and the row count of that table
-                            // is given to Stat.
+                            // Fills the same DataSet table again, emptied first, and the row count
+                            // of that table is given to Stat.
+                            UpDateDS.Tables["CP_ThreeD_B"].Clear();
                             myCommand.Fill(UpDateDS, "CP_ThreeD_B");
 
                             Stat GetCalcCount = new Stat();
@@ -799,6 +813,7 @@ namespace lornetra
             }
             catch
             {
+                this.Infotxt.Text = "数据更新失败！";
             }
         }
 
@@ -809,7 +824,10 @@ namespace lornetra
         void RefreshShiPing_Tick(object sender, EventArgs e)
         {
             HtmlDocument doc1 = webBrowser1.Document;
-            doc1.Window.ScrollTo(252, 218);
+            if (doc1 != null)
+            {
+                doc1.Window.ScrollTo(252, 218);
+            }
             this.webBrowser1.Height = 179;
             this.webBrowser1.Width = 466;
             this.webBrowser1.Visible = true;
@@ -822,7 +840,10 @@ namespace lornetra
         void StartShiPing_Tick(object sender, EventArgs e)
         {
             HtmlDocument doc1 = webBrowser1.Document;
-            doc1.Window.ScrollTo(252, 218);
+            if (doc1 != null)
+            {
+                doc1.Window.ScrollTo(252, 218);
+            }
             this.webBrowser1.Height = 179;
             this.webBrowser1.Width = 466;
             this.RefreshShiPing.Enabled = true;

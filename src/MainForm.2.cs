@@ -654,10 +654,13 @@ namespace lornetra
                     panel2.Visible = true;
                     webBrowser1.Navigate("http://video.shishicai.cn/cqssc/");
                     HtmlDocument htmldoc;
-                    // Navigate returns before the page loads, so Document may still refer to the
-                    // previous or blank page when ScrollTo runs.
+                    // Navigate returns before the page loads, so Document may still be null or
+                    // refer to the previous or blank page; StartShiPing scrolls again later.
                     htmldoc = webBrowser1.Document;
-                    htmldoc.Window.ScrollTo(252, 218);
+                    if (htmldoc != null)
+                    {
+                        htmldoc.Window.ScrollTo(252, 218);
+                    }
                     webBrowser1.Height = 179;
                     webBrowser1.Width = 466;
 

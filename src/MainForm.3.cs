@@ -88,6 +88,7 @@ namespace lornetra
 
 		void AddDataBtn_Click(object sender, EventArgs e)
 		{
+			OleDbConnection odCon = null;
 			try
 			{
 				GlobalParams ServerParam = new GlobalParams();
@@ -142,8 +143,8 @@ namespace lornetra
 				{
 					return;
 				}
-				// Substring would throw on a negative length, and the catch below would swallow
-				// it, so this guard ends the update quietly instead.
+				// Substring would throw on a negative length, and the catch below would report a
+				// failure, so this guard ends the update quietly instead.
 				if (Temp.IndexOf("关于我们") - 1 - Temp.IndexOf("本期销量") - 5 <= 0)
 				{
 					return;
@@ -179,8 +180,8 @@ namespace lornetra
 					Temp = Temp.Substring(Temp.IndexOf(" ") + 1, Temp.Length - Temp.IndexOf(" ") - 1);
 					Temp = Temp.Substring(Temp.IndexOf(" ") + 1, Temp.Length - Temp.IndexOf(" ") - 1);
 
-					// Convert.ToInt16 throws on a non-numeric token; the empty catch then ends the
-					// whole update with nothing shown.
+					// Convert.ToInt16 throws on a non-numeric token; the catch then ends the whole
+					// update and shows that it failed.
 					short No1 = Convert.ToInt16(Temp1);
 					short No2 = Convert.ToInt16(Temp2);
 					short No3 = Convert.ToInt16(Temp3);
@@ -201,7 +202,7 @@ namespace lornetra
 					if (TempTerm != "&nbsp;" && TempTerm != "")
 					{
 						Sql = "SELECT * FROM CP_ThreeD_B WHERE TermID = ?";
-						OleDbConnection odCon = new OleDbConnection(SConnectTemp);
+						odCon = new OleDbConnection(SConnectTemp);
 						OleDbDataAdapter odda = new OleDbDataAdapter(Sql, SConnectTemp);
 						odda.SelectCommand.Parameters.AddWithValue("?", TempTerm);
 						DataSet ds = new DataSet();
@@ -228,8 +229,9 @@ namespace lornetra
 						}
 						Sql = "SELECT * FROM CP_ThreeD_B ORDER BY TermID";
 						odda = new OleDbDataAdapter(Sql, SConnectTemp);
-						// This Fill goes into the same DataSet table as the TermID lookup, so the
-						// count below can include that lookup's row as well.
+						// This Fill goes into the same DataSet table as the TermID lookup, so that
+						// table is emptied first and the count below is the stored rows alone.
+						ds.Tables["CP_ThreeD_B"].Clear();
 						odda.Fill(ds, "CP_ThreeD_B");
 						Stat EST = new Stat();
 						EST.AllRecordCount = ds.Tables["CP_ThreeD_B"].Rows.Count;
@@ -245,12 +247,17 @@ namespace lornetra
 			}
 			catch
 			{
-
+				Infotxt.Text = "数据更新失败！";
+				if (odCon != null)
+				{
+					odCon.Close();
+				}
 			}
 		}
 
 		void CYYAddDataBtn_Click(object sender, EventArgs e)
 		{
+			OleDbConnection odCon = null;
 			try
 			{
 				Infotxt.Text = "正在进行数据更新";
@@ -289,11 +296,11 @@ namespace lornetra
 				{
 					return;
 				}
-				// Substring throws if either marker is missing, which the empty catch turns into a
-				// silent abort.
+				// Substring throws if either marker is missing, which the catch reports as a
+				// failed update.
 				Temp = Temp.Substring(Temp.IndexOf("和值 走势") + 6, Temp.IndexOf("快速通道") - Temp.IndexOf("和值 走势") - 6);
 				Temp = Temp.Trim();
-				OleDbConnection odCon = new OleDbConnection(SConnectTemp);
+				odCon = new OleDbConnection(SConnectTemp);
 				OleDbDataAdapter odda = new OleDbDataAdapter();
 				DataSet ds = new DataSet();
 				odCon.Open();
@@ -557,7 +564,11 @@ namespace lornetra
 			}
 			catch
 			{
-
+				Infotxt.Text = "数据更新失败！";
+				if (odCon != null)
+				{
+					odCon.Close();
+				}
 			}
 		}
 
@@ -712,9 +723,9 @@ namespace lornetra
 			// into index i.
 			for (int i = 0; i < a.Count; i++)
 			{
-				// After a removal, later checks in the same pass look at a[i] again, which is now
-				// the next item or an index at Count; removing the last item and then testing
-				// another checked box reads past the end.
+				// After a removal, later checks in the same pass look at a[i], the item before,
+				// which passed every check already; after a removal at index 0 they wait for the
+				// next pass (i >= 0).
 				if (bw1.Checked)
 				{
 					if (a[i].ToString().Substring(0, 1) == "1")
@@ -723,7 +734,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (bw2.Checked)
+				if (bw2.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(0, 1) == "2")
 					{
@@ -731,7 +742,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (bw3.Checked)
+				if (bw3.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(0, 1) == "3")
 					{
@@ -739,7 +750,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (bw4.Checked)
+				if (bw4.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(0, 1) == "4")
 					{
@@ -747,7 +758,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (bw5.Checked)
+				if (bw5.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(0, 1) == "5")
 					{
@@ -755,7 +766,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (bw6.Checked)
+				if (bw6.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(0, 1) == "6")
 					{
@@ -763,7 +774,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (bw7.Checked)
+				if (bw7.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(0, 1) == "7")
 					{
@@ -771,7 +782,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (bw8.Checked)
+				if (bw8.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(0, 1) == "8")
 					{
@@ -779,7 +790,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (bw9.Checked)
+				if (bw9.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(0, 1) == "9")
 					{
@@ -787,17 +798,16 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (bw10.Checked)
+				if (bw10.Checked && i >= 0)
 				{
-					// A one-character substring never equals "10", so the tenth box never removes
-					// anything.
-					if (a[i].ToString().Substring(0, 1) == "10")
+					// The tenth box stands for the digit 0.
+					if (a[i].ToString().Substring(0, 1) == "0")
 					{
 						a.Remove(a[i]);
 						i--;
 					}
 				}
-				if (sw1.Checked)
+				if (sw1.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(1, 1) == "1")
 					{
@@ -805,7 +815,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (sw2.Checked)
+				if (sw2.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(1, 1) == "2")
 					{
@@ -813,7 +823,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (sw3.Checked)
+				if (sw3.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(1, 1) == "3")
 					{
@@ -821,7 +831,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (sw4.Checked)
+				if (sw4.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(1, 1) == "4")
 					{
@@ -829,7 +839,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (sw5.Checked)
+				if (sw5.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(1, 1) == "5")
 					{
@@ -837,7 +847,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (sw6.Checked)
+				if (sw6.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(1, 1) == "6")
 					{
@@ -845,7 +855,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (sw7.Checked)
+				if (sw7.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(1, 1) == "7")
 					{
@@ -853,7 +863,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (sw8.Checked)
+				if (sw8.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(1, 1) == "8")
 					{
@@ -861,7 +871,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (sw9.Checked)
+				if (sw9.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(1, 1) == "9")
 					{
@@ -869,15 +879,15 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (sw10.Checked)
+				if (sw10.Checked && i >= 0)
 				{
-					if (a[i].ToString().Substring(1, 1) == "10")
+					if (a[i].ToString().Substring(1, 1) == "0")
 					{
 						a.Remove(a[i]);
 						i--;
 					}
 				}
-				if (gw1.Checked)
+				if (gw1.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(2, 1) == "1")
 					{
@@ -885,7 +895,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (gw2.Checked)
+				if (gw2.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(2, 1) == "2")
 					{
@@ -893,7 +903,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (gw3.Checked)
+				if (gw3.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(2, 1) == "3")
 					{
@@ -901,7 +911,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (gw4.Checked)
+				if (gw4.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(2, 1) == "4")
 					{
@@ -909,7 +919,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (gw5.Checked)
+				if (gw5.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(2, 1) == "5")
 					{
@@ -917,7 +927,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (gw6.Checked)
+				if (gw6.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(2, 1) == "6")
 					{
@@ -925,7 +935,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (gw7.Checked)
+				if (gw7.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(2, 1) == "7")
 					{
@@ -933,7 +943,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (gw8.Checked)
+				if (gw8.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(2, 1) == "8")
 					{
@@ -941,7 +951,7 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (gw9.Checked)
+				if (gw9.Checked && i >= 0)
 				{
 					if (a[i].ToString().Substring(2, 1) == "9")
 					{
@@ -949,9 +959,9 @@ namespace lornetra
 						i--;
 					}
 				}
-				if (gw10.Checked)
+				if (gw10.Checked && i >= 0)
 				{
-					if (a[i].ToString().Substring(2, 1) == "10")
+					if (a[i].ToString().Substring(2, 1) == "0")
 					{
 						a.Remove(a[i]);
 						i--;

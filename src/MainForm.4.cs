@@ -235,10 +235,11 @@ namespace lornetra
                             NO = MyWangLunArrayList[Convert.ToInt16(SumNO)].ToString().Substring(0, Convert.ToInt16(PlaMaShuInt));
                             int k = 0;
                             // Avoids repeating a number already predicted in this refresh. On a
-                            // clash the index steps forward by k and the scan restarts. When SumNO
-                            // + k runs past the list, SumNO is reset to 0 and k keeps growing.
-                            // After 100 clashes the scan stops restarting and the last pick is
-                            // accepted even if it repeats.
+                            // clash the index steps forward by k and the scan restarts from entry
+                            // 0. When SumNO + k runs past the list, SumNO is reset to 0 and k keeps
+                            // growing; a k past the list wraps to its start. After 100 clashes the
+                            // scan stops restarting and the last pick is accepted even if it
+                            // repeats.
                             for (int j = 0; j < H1ArrayList.Count; j++)
                             {
                                 if (NO == H1ArrayList[j].ToString())
@@ -248,10 +249,10 @@ namespace lornetra
                                     {
                                         SumNO = 0;
                                     }
-                                    NO = MyWangLunArrayList[Convert.ToInt16(SumNO + k)].ToString().Substring(0, Convert.ToInt16(PlaMaShuInt));
+                                    NO = MyWangLunArrayList[Convert.ToInt16((SumNO + k) % MyWangLunCount)].ToString().Substring(0, Convert.ToInt16(PlaMaShuInt));
                                     if (k < 100)
                                     {
-                                        j = 0;
+                                        j = -1;
                                     }
                                 }
                             }
@@ -270,6 +271,11 @@ namespace lornetra
                     for (int j = 0; j < QiShuInt && i - j >= 0; j++)
                     {
                         AllNO = MyKaiJiangGridView1.Rows[i - j].Cells["AllNO"].Value.ToString();
+                        // A row with no draw number can't hit and is not reported.
+                        if (AllNO == "")
+                        {
+                            continue;
+                        }
                         long GeWeiMaInt = Convert.ToInt64(AllNO.Substring(2, 1));
                         long GeWei = Convert.ToInt64(AllNO.Substring(3, 1));
                         long ShiWei = Convert.ToInt64(AllNO.Substring(4, 1));
@@ -444,10 +450,10 @@ namespace lornetra
                                     {
                                         SumNO = 0;
                                     }
-                                    NO = MyWangLunArrayList[Convert.ToInt16(SumNO + k)].ToString().Substring(0, Convert.ToInt16(PlaMaShuInt));
+                                    NO = MyWangLunArrayList[Convert.ToInt16((SumNO + k) % MyWangLunCount)].ToString().Substring(0, Convert.ToInt16(PlaMaShuInt));
                                     if (k < 100)
                                     {
-                                        j = 0;
+                                        j = -1;
                                     }
                                 }
                             }
@@ -461,6 +467,10 @@ namespace lornetra
                     for (int j = 0; j < QiShuInt && i - j >= 0; j++)
                     {
                         AllNO = MyKaiJiangGridView1.Rows[i - j].Cells["AllNO"].Value.ToString();
+                        if (AllNO == "")
+                        {
+                            continue;
+                        }
                         long GeWeiMaInt = Convert.ToInt64(AllNO.Substring(2, 1));
                         long GeWei = Convert.ToInt64(AllNO.Substring(3, 1));
                         long ShiWei = Convert.ToInt64(AllNO.Substring(4, 1));
@@ -634,10 +644,10 @@ namespace lornetra
                                     {
                                         SumNO = 0;
                                     }
-                                    NO = MyWangLunArrayList[Convert.ToInt16(SumNO + k)].ToString().Substring(0, Convert.ToInt16(PlaMaShuInt));
+                                    NO = MyWangLunArrayList[Convert.ToInt16((SumNO + k) % MyWangLunCount)].ToString().Substring(0, Convert.ToInt16(PlaMaShuInt));
                                     if (k < 100)
                                     {
-                                        j = 0;
+                                        j = -1;
                                     }
                                 }
                             }
@@ -651,6 +661,10 @@ namespace lornetra
                     for (int j = 0; j < QiShuInt && i - j >= 0; j++)
                     {
                         AllNO = MyKaiJiangGridView1.Rows[i - j].Cells["AllNO"].Value.ToString();
+                        if (AllNO == "")
+                        {
+                            continue;
+                        }
                         long GeWeiMaInt = Convert.ToInt64(AllNO.Substring(2, 1));
                         long GeWei = Convert.ToInt64(AllNO.Substring(3, 1));
                         long ShiWei = Convert.ToInt64(AllNO.Substring(4, 1));

@@ -2501,7 +2501,7 @@ namespace lornetra
             this.bw10.Name = "bw10";
             this.bw10.Size = new System.Drawing.Size(38, 16);
             this.bw10.TabIndex = 17;
-            this.bw10.Text = "10";
+            this.bw10.Text = "0";
             this.bw10.UseVisualStyleBackColor = true;
             // 
             // label60
@@ -2610,7 +2610,7 @@ namespace lornetra
             this.sw10.Name = "sw10";
             this.sw10.Size = new System.Drawing.Size(38, 16);
             this.sw10.TabIndex = 28;
-            this.sw10.Text = "10";
+            this.sw10.Text = "0";
             this.sw10.UseVisualStyleBackColor = true;
             // 
             // label63
@@ -2719,7 +2719,7 @@ namespace lornetra
             this.gw10.Name = "gw10";
             this.gw10.Size = new System.Drawing.Size(38, 16);
             this.gw10.TabIndex = 39;
-            this.gw10.Text = "10";
+            this.gw10.Text = "0";
             this.gw10.UseVisualStyleBackColor = true;
             // 
             // label62

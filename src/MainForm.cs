@@ -35,9 +35,14 @@ namespace lornetra
         /// </summary>
         public void Operate_MyGridView(string TermIDStr,string INTVStr)
         {
-            // The grid is cleared before anything else, so an unknown database type still leaves
-            // it empty.
+            // The grid and the term pickers are cleared before anything else, so an unknown
+            // database type still leaves them empty.
             MyKaiJiangGridView1.Rows.Clear();
+            H1QiHao.Items.Clear();
+            H2QiHao.Items.Clear();
+            H3QiHao.Items.Clear();
+            HeZhiQiHao.Items.Clear();
+            KaishiQiHao.Items.Clear();
             GlobalParams MyGlobalParams = new GlobalParams();
             string SDBTypeStr = MyGlobalParams.SDBTypeStr;
             string ConStr = "";
@@ -92,10 +97,8 @@ namespace lornetra
                 {
                     DateTime Zct = DateTime.Now;
                     Zct = Zct.AddDays(-2);
-                    // This span starts at midnight. For example, at 15:00 two days after a Monday,
-                    // the start is that Monday at 00:00. The same span without a term filter keeps
-                    // the current time of day.
-                    DateTime StartTime = System.Convert.ToDateTime(Zct.Date);
+                    // Rolling 48 hours from now, as without a term filter.
+                    DateTime StartTime = System.Convert.ToDateTime(Zct);
                     if (SDBTypeStr == "Access")
                     {
                         SQLStr = SQLStr + " AND OpenDate >= #" + StartTime + "#";
@@ -392,8 +395,8 @@ namespace lornetra
                     KaiJiangQiShu.Text = "第" + TermIDStr2 + "期";
                     KaiJiangHaoMa.Text = MyDr["AllNO"].ToString();
                 }
-                // Only the grid is cleared at the top of this method. These lists keep their
-                // earlier items, and the terms are added after them.
+                // These lists were cleared at the top of this method, so each term is listed
+                // once.
                 H1QiHao.Items.Add(TermIDStr2);
                 H2QiHao.Items.Add(TermIDStr2);
                 H3QiHao.Items.Add(TermIDStr2);

@@ -54,15 +54,17 @@ namespace lornetra
             string queryString = "";
             #region 获取编号参数
             // Example: day 05 at 14:07:09 ends the prefix in "05140709"; the whole prefix is
-            // always 12 digits.
-            string CurrentNoStr = System.DateTime.Now.Year.ToString().Substring(2,2) + System.DateTime.Now.Month.ToString("00") + System.DateTime.Now.Day.ToString("00")+ System.DateTime.Now.Hour.ToString("00") + System.DateTime.Now.Minute.ToString("00") + System.DateTime.Now.Second.ToString("00");
+            // always 12 digits, all from one reading of the clock.
+            System.DateTime Now = System.DateTime.Now;
+            string CurrentNoStr = Now.Year.ToString().Substring(2,2) + Now.Month.ToString("00") + Now.Day.ToString("00")+ Now.Hour.ToString("00") + Now.Minute.ToString("00") + Now.Second.ToString("00");
             
             #endregion 
 
             #region 判断编号是否已经存在
 
-            // The prefix match finds every number already issued in the same second.
-            queryString = "SELECT * FROM DX_SendMSG_R WHERE 短信编号 LIKE '" + CurrentNoStr + "%'";
+            // The prefix match finds every number already issued in the same second, highest
+            // last.
+            queryString = "SELECT * FROM DX_SendMSG_R WHERE 短信编号 LIKE '" + CurrentNoStr + "%' ORDER BY 短信编号";
 
             OleDbConnection conn = new OleDbConnection(connStr);
             OleDbDataAdapter command = new OleDbDataAdapter(queryString, connStr);
@@ -77,7 +79,7 @@ namespace lornetra
             }
             else
             {
-                // Keeps the number from the last row read.
+                // Keeps the number from the last row read, the highest.
                 foreach (DataRow myRow in ds.Tables["DX_SendMSG_R"].Rows)
                 {
                     CurrentNoStr = myRow["短信编号"].ToString().Trim();                    

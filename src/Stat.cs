@@ -167,7 +167,7 @@ namespace lornetra
 
 				//以下为统计WQSPlace的中出机率
 
-				strCon = "SELECT * FROM CP_ThreeD_B WHERE  NO1 = '"+ThreeDNO1String +"'";
+				strCon = "SELECT * FROM CP_ThreeD_B WHERE  NO1 = '"+ThreeDNO1String +"' ORDER BY TermID";
 				AllDataAdapter = new System.Data.OleDb.OleDbDataAdapter(strCon, UseConn );
 				AllDataAdapter.Fill(ThreeNO2Dataset,"CP_ThreeD_B");  //把所有满足要求的记录填充到数据结果集中
 				// The row count is the number of draws with this digit in the first position.
@@ -301,13 +301,13 @@ namespace lornetra
 
 					StatDataRow["StandardDeviation"] = (TMaxNotShowDays - TMinNotShowDays)/6;
 
-					// The division is done in long before the conversion to double. Example: 20
-					// days since the last draw, an estimate of 12 and a range of 4 give "2.00". A
-					// range under 6 makes the divisor 0.
+					// The estimate is divided in long before the conversion to double; the range
+					// is divided as a double. Example: 20 days since the last draw, an estimate of
+					// 12 and a range of 24 give "2.00".
 					StatDataRow["SelectK"] = string.Format("{0:F2}",(Convert.ToDouble(NotShowDays)
 						-(TMinNotShowDays+4*RealAveNotShowDays
 						+TMaxNotShowDays)/6)
-						/((TMaxNotShowDays - TMinNotShowDays)/6));
+						/((TMaxNotShowDays - TMinNotShowDays)/6.0));
 
 					// A positive value means the current drought is longer than any gap recorded
 					// so far.
@@ -341,6 +341,7 @@ namespace lornetra
 			AllDataSet =null;
 			ThreeNO2Dataset = null;
 			AllDataAdapter = null;
+			SelectConn.Close();
 		
 		}//end NO1Stat()
 
@@ -433,7 +434,7 @@ namespace lornetra
 
 				//以下为统计WQSPlace的中出机率
 
-				strCon = "SELECT * FROM CP_ThreeD_B WHERE  NO2 = '"+ThreeDNO2String +"'";
+				strCon = "SELECT * FROM CP_ThreeD_B WHERE  NO2 = '"+ThreeDNO2String +"' ORDER BY TermID";
 				AllDataAdapter = new System.Data.OleDb.OleDbDataAdapter(strCon, UseConn );
 				AllDataAdapter.Fill(ThreeNO2Dataset,"CP_ThreeD_B");  //把所有满足要求的记录填充到数据结果集中
 				ThreeDNO2ShowTimes = ThreeNO2Dataset.Tables["CP_ThreeD_B"].Rows.Count;  //计算结果集中的记录个数
@@ -550,7 +551,7 @@ namespace lornetra
 					StatDataRow["SelectK"] = string.Format("{0:F2}",(Convert.ToDouble(NotShowDays)
 						-(TMinNotShowDays+4*RealAveNotShowDays
 						+TMaxNotShowDays)/6)
-						/((TMaxNotShowDays - TMinNotShowDays)/6));
+						/((TMaxNotShowDays - TMinNotShowDays)/6.0));
 
 					StatDataRow["BiggerThanMaxNotShowDays"] = NotShowDays - MaxNotShowDays;
 				}else{
@@ -580,6 +581,7 @@ namespace lornetra
 			AllDataSet =null;
 			ThreeNO2Dataset = null;
 			AllDataAdapter = null;
+			SelectConn.Close();
 		
 		}//end NO2Stat()
 
@@ -672,7 +674,7 @@ namespace lornetra
 
 				//以下为统计WQSPlace的中出机率
 
-				strCon = "SELECT * FROM CP_ThreeD_B WHERE  NO3 = '"+ThreeDNO3String +"'";
+				strCon = "SELECT * FROM CP_ThreeD_B WHERE  NO3 = '"+ThreeDNO3String +"' ORDER BY TermID";
 				AllDataAdapter = new System.Data.OleDb.OleDbDataAdapter(strCon, UseConn );
 				AllDataAdapter.Fill(ThreeNO2Dataset,"CP_ThreeD_B");  //把所有满足要求的记录填充到数据结果集中
 				ThreeDNO3ShowTimes = ThreeNO2Dataset.Tables["CP_ThreeD_B"].Rows.Count;  //计算结果集中的记录个数
@@ -789,7 +791,7 @@ namespace lornetra
 					StatDataRow["SelectK"] = string.Format("{0:F2}",(Convert.ToDouble(NotShowDays)
 						-(TMinNotShowDays+4*RealAveNotShowDays
 						+TMaxNotShowDays)/6)
-						/((TMaxNotShowDays - TMinNotShowDays)/6));
+						/((TMaxNotShowDays - TMinNotShowDays)/6.0));
 
 					StatDataRow["BiggerThanMaxNotShowDays"] = NotShowDays - MaxNotShowDays;
 				}else{
@@ -819,6 +821,7 @@ namespace lornetra
 			AllDataSet =null;
 			ThreeNO2Dataset = null;
 			AllDataAdapter = null;
+			SelectConn.Close();
 		
 		}//end NO3Stat()
 
@@ -922,7 +925,7 @@ namespace lornetra
 
 				//以下为统计WQSPlace的中出机率
 
-				strCon = "SELECT * FROM CP_ThreeD_B WHERE  ALLNO = '"+ThreeDAllNOString +"'";
+				strCon = "SELECT * FROM CP_ThreeD_B WHERE  ALLNO = '"+ThreeDAllNOString +"' ORDER BY TermID";
 				AllDataAdapter = new System.Data.OleDb.OleDbDataAdapter(strCon, UseConn );
 				AllDataAdapter.Fill(ThreeDThreeDataset,"CP_ThreeD_B");  //把所有满足要求的记录填充到数据结果集中
 				ThreeDDThreeShowTimes = ThreeDThreeDataset.Tables["CP_ThreeD_B"].Rows.Count;  //计算结果集中的记录个数
@@ -1077,6 +1080,7 @@ namespace lornetra
 			AllDataSet =null;
 			ThreeDThreeDataset = null;
 			AllDataAdapter = null;
+			SelectConn.Close();
 		
 		}//end DThreeStat()
 		
@@ -1205,7 +1209,7 @@ namespace lornetra
 				//一个相同
 				if(ThreeDCTwoAllNOLength == 1){
 					AAA=ThreeDCTwoAllNO;
-					strCon = "SELECT * FROM CP_ThreeD_B WHERE NO1 = '"+AAA +"' OR NO2 = '"+AAA +"'OR NO3 = '"+AAA +"'";
+					strCon = "SELECT * FROM CP_ThreeD_B WHERE NO1 = '"+AAA +"' OR NO2 = '"+AAA +"'OR NO3 = '"+AAA +"' ORDER BY TermID";
 				}
 				//二个相同
 				if(ThreeDCTwoAllNOLength == 2){
@@ -1221,14 +1225,14 @@ namespace lornetra
 					}
 					// The six terms cover both digits in any two of the three positions and in
 					// either order.
-					strCon = "SELECT * FROM CP_ThreeD_B WHERE( NO2 = '"+AAA +"' AND NO3 = '"+BBB +"') OR (NO1 = '"+AAA+"' AND NO3 = '"+BBB+"') OR (NO1 = '"+AAA+"' AND NO2 = '"+BBB+"') OR (NO2 = '"+BBB+"' AND NO3 = '"+AAA+"') OR (NO1 = '"+BBB+"' AND NO3 = '"+AAA+"') OR (NO1 = '"+BBB+"' AND NO2 = '"+AAA+"')";
+					strCon = "SELECT * FROM CP_ThreeD_B WHERE( NO2 = '"+AAA +"' AND NO3 = '"+BBB +"') OR (NO1 = '"+AAA+"' AND NO3 = '"+BBB+"') OR (NO1 = '"+AAA+"' AND NO2 = '"+BBB+"') OR (NO2 = '"+BBB+"' AND NO3 = '"+AAA+"') OR (NO1 = '"+BBB+"' AND NO3 = '"+AAA+"') OR (NO1 = '"+BBB+"' AND NO2 = '"+AAA+"') ORDER BY TermID";
 				}
 				//三个相同
 				if(ThreeDCTwoAllNOLength == 3){
 					AAA=ThreeDCTwoAllNO.Substring(0,1);
 					BBB=ThreeDCTwoAllNO.Substring(1,1);
 					CCC = ThreeDCTwoAllNO.Substring(2,1);
-					strCon = "SELECT * FROM CP_ThreeD_B WHERE( NO1 = '"+AAA +"'AND NO2 = '"+BBB +"' AND NO3 = '"+CCC +"') OR (NO1 = '"+AAA +"'AND NO2 = '"+CCC +"' AND NO3 = '"+BBB +"') OR (NO1 = '"+BBB+"'AND NO2 = '"+CCC+"' AND NO3 = '"+AAA+"') OR (NO1 = '"+BBB+"'AND NO2 = '"+AAA+"' AND NO3 = '"+CCC+"') OR (NO1 = '"+CCC+"'AND NO2 = '"+AAA+"' AND NO3 = '"+BBB+"') OR (NO1 = '"+CCC+"'AND NO2 = '"+BBB+"' AND NO3 = '"+AAA+"')";
+					strCon = "SELECT * FROM CP_ThreeD_B WHERE( NO1 = '"+AAA +"'AND NO2 = '"+BBB +"' AND NO3 = '"+CCC +"') OR (NO1 = '"+AAA +"'AND NO2 = '"+CCC +"' AND NO3 = '"+BBB +"') OR (NO1 = '"+BBB+"'AND NO2 = '"+CCC+"' AND NO3 = '"+AAA+"') OR (NO1 = '"+BBB+"'AND NO2 = '"+AAA+"' AND NO3 = '"+CCC+"') OR (NO1 = '"+CCC+"'AND NO2 = '"+AAA+"' AND NO3 = '"+BBB+"') OR (NO1 = '"+CCC+"'AND NO2 = '"+BBB+"' AND NO3 = '"+AAA+"') ORDER BY TermID";
 				}
 				//以下为统计WQSPlace的中出机率
 				AllDataAdapter = new System.Data.OleDb.OleDbDataAdapter(strCon, UseConn );
@@ -1456,12 +1460,11 @@ namespace lornetra
 					// This is the range of the trimmed gaps divided by six, using integer
 					// division. Example: (30-2)/6 = 4.
 					StatDataRow["StandardDeviation"] = (TMaxNotShowDays - TMinNotShowDays)/6;
-					// The estimate and the range are each divided in long before the conversion to
-					// double, so only the subtraction keeps fractions. Example: 20 days since the
-					// last draw gives (20-12)/4 = "2.00". A trimmed range under 6 makes the
-					// divisor 0.
+					// The estimate is divided in long before the conversion to double; the range
+					// is divided as a double. Example: 20 days since the last draw gives
+					// (20-12)/4 = "2.00".
 					StatDataRow["SelectK"] = string.Format("{0:F2}",(Convert.ToDouble(NotShowDays)-(TMinNotShowDays+4*RealAveNotShowDays
-						+TMaxNotShowDays)/6)/((TMaxNotShowDays - TMinNotShowDays)/6));
+						+TMaxNotShowDays)/6)/((TMaxNotShowDays - TMinNotShowDays)/6.0));
 					StatDataRow["BiggerThanMaxNotShowDays"] = NotShowDays - MaxNotShowDays;
 				}else{
 					StatDataRow["AveNotShowDays"] = 10000;
@@ -1501,6 +1504,7 @@ namespace lornetra
 			ThreeDListDataset=null; 
 			ThreeDThreeDataset = null;
 			AllDataAdapter = null;
+			SelectConn.Close();
 		
 		}//end CTwoStat()
 		
@@ -1609,13 +1613,13 @@ namespace lornetra
 				//一个相同
 				if(ThreeDCThreeAllNOLength == 1){
 					ThreeDCThreeNO1=ThreeDCThreeAllNO;
-					strCon = "SELECT * FROM CP_ThreeD_B WHERE NO1 = '"+ThreeDCThreeNO1 +"' OR NO2 = '"+ThreeDCThreeNO1 +"'OR NO3 = '"+ThreeDCThreeNO1 +"'";
+					strCon = "SELECT * FROM CP_ThreeD_B WHERE NO1 = '"+ThreeDCThreeNO1 +"' OR NO2 = '"+ThreeDCThreeNO1 +"'OR NO3 = '"+ThreeDCThreeNO1 +"' ORDER BY TermID";
 				}
 				//二个相同
 				if(ThreeDCThreeAllNOLength == 2){
 					ThreeDCThreeNO1=ThreeDCThreeAllNO.Substring(0,1);
 					ThreeDCThreeNO2=ThreeDCThreeAllNO.Substring(1,1);
-					strCon = "SELECT * FROM CP_ThreeD_B WHERE( NO2 = '"+ThreeDCThreeNO1 +"' AND NO3 = '"+ThreeDCThreeNO2+"') OR (NO1 = '"+ThreeDCThreeNO1+"' AND NO3 = '"+ThreeDCThreeNO2+"') OR (NO1 = '"+ThreeDCThreeNO1+"' AND NO2 = '"+ThreeDCThreeNO2+"') OR (NO2 = '"+ThreeDCThreeNO2+"' AND NO3 = '"+ThreeDCThreeNO1+"') OR (NO1 = '"+ThreeDCThreeNO2+"' AND NO3 = '"+ThreeDCThreeNO1+"') OR (NO1 = '"+ThreeDCThreeNO2+"' AND NO2 = '"+ThreeDCThreeNO1+"')";
+					strCon = "SELECT * FROM CP_ThreeD_B WHERE( NO2 = '"+ThreeDCThreeNO1 +"' AND NO3 = '"+ThreeDCThreeNO2+"') OR (NO1 = '"+ThreeDCThreeNO1+"' AND NO3 = '"+ThreeDCThreeNO2+"') OR (NO1 = '"+ThreeDCThreeNO1+"' AND NO2 = '"+ThreeDCThreeNO2+"') OR (NO2 = '"+ThreeDCThreeNO2+"' AND NO3 = '"+ThreeDCThreeNO1+"') OR (NO1 = '"+ThreeDCThreeNO2+"' AND NO3 = '"+ThreeDCThreeNO1+"') OR (NO1 = '"+ThreeDCThreeNO2+"' AND NO2 = '"+ThreeDCThreeNO1+"') ORDER BY TermID";
 				}
 				//三个相同
 				if(ThreeDCThreeAllNOLength == 3){
@@ -1640,7 +1644,7 @@ namespace lornetra
 						}
 					}
 					// The six terms are all orderings of the three digits in positions NO1..NO3.
-					strCon = "SELECT * FROM CP_ThreeD_B WHERE( NO1 = '"+ThreeDCThreeNO1 +"'AND NO2 = '"+ThreeDCThreeNO2 +"' AND NO3 = '"+ThreeDCThreeNO3+"') OR (NO1 = '"+ThreeDCThreeNO1 +"'AND NO2 = '"+ThreeDCThreeNO3+"' AND NO3 = '"+ThreeDCThreeNO2+"') OR (NO1 = '"+ThreeDCThreeNO2+"'AND NO2 = '"+ThreeDCThreeNO3+"' AND NO3 = '"+ThreeDCThreeNO1+"') OR (NO1 = '"+ThreeDCThreeNO2+"'AND NO2 = '"+ThreeDCThreeNO1+"' AND NO3 = '"+ThreeDCThreeNO3+"') OR (NO1 = '"+ThreeDCThreeNO3+"'AND NO2 = '"+ThreeDCThreeNO1+"' AND NO3 = '"+ThreeDCThreeNO2+"') OR (NO1 = '"+ThreeDCThreeNO3+"'AND NO2 = '"+ThreeDCThreeNO2+"' AND NO3 = '"+ThreeDCThreeNO1+"')";
+					strCon = "SELECT * FROM CP_ThreeD_B WHERE( NO1 = '"+ThreeDCThreeNO1 +"'AND NO2 = '"+ThreeDCThreeNO2 +"' AND NO3 = '"+ThreeDCThreeNO3+"') OR (NO1 = '"+ThreeDCThreeNO1 +"'AND NO2 = '"+ThreeDCThreeNO3+"' AND NO3 = '"+ThreeDCThreeNO2+"') OR (NO1 = '"+ThreeDCThreeNO2+"'AND NO2 = '"+ThreeDCThreeNO3+"' AND NO3 = '"+ThreeDCThreeNO1+"') OR (NO1 = '"+ThreeDCThreeNO2+"'AND NO2 = '"+ThreeDCThreeNO1+"' AND NO3 = '"+ThreeDCThreeNO3+"') OR (NO1 = '"+ThreeDCThreeNO3+"'AND NO2 = '"+ThreeDCThreeNO1+"' AND NO3 = '"+ThreeDCThreeNO2+"') OR (NO1 = '"+ThreeDCThreeNO3+"'AND NO2 = '"+ThreeDCThreeNO2+"' AND NO3 = '"+ThreeDCThreeNO1+"') ORDER BY TermID";
 				}
 				//以下为统计WQSPlace的中出机率
 				AllDataAdapter = new System.Data.OleDb.OleDbDataAdapter(strCon, UseConn );
@@ -1796,6 +1800,7 @@ namespace lornetra
 			AllDataSet =null;
 			ThreeDThreeDataset = null;
 			AllDataAdapter = null;
+			SelectConn.Close();
 		
 		}//end CThreeStat()
 
@@ -1825,8 +1830,8 @@ namespace lornetra
 			}
 
 
-			// This is the default start when no class row exists yet. The later start dates come
-			// from CP_ThreeDClassStat_S.
+			// This is the default start when a number has no class row yet. The later start
+			// dates come from CP_ThreeDClassStat_S.
 			System.DateTime StartDate = System.Convert.ToDateTime("2004-10-01");  //定义统计的起始日期
 			// Truncating to the date makes draws up to today's midnight count and excludes the
 			// rest of today.
@@ -1866,6 +1871,7 @@ namespace lornetra
 					continue;
 				}
 				//以下在统计类统计中找出最近的统计的号码
+				StartDate = System.Convert.ToDateTime("2004-10-01");
 				strCon = "SELECT * FROM CP_ThreeDClassStat_S WHERE AllNO = '" + ThreeDThree[I] +  "' ORDER BY OpenDate ";
 				AllADAT = new System.Data.OleDb.OleDbDataAdapter(strCon, UseConn );
 				AllADAT.Fill(CP_AllRecord,"CP_ThreeDClassStat_S");  //把满足要求的记录填充到临时表中
@@ -1875,8 +1881,8 @@ namespace lornetra
 				if(TotalRecordCount >0){
 					foreach( DataRow StatClassRows in CP_AllRecord.Tables["CP_ThreeDClassStat_S"].Rows)
 					{
-						// StartDate is not reset between numbers. A number with no class rows
-						// keeps the previous number's start date.
+						// StartDate is reset for each number, so a number with no class rows
+						// starts from the default date.
 						StartDate =  System.Convert.ToDateTime(StatClassRows["OpenDate"].ToString().Trim());  //定义统计的起始日期
 					}
 					CP_AllRecord.Tables["CP_ThreeDClassStat_S"].Clear();
@@ -2059,6 +2065,7 @@ namespace lornetra
 						continue;
 					}
 					//以下在统计类统计中找出最近的统计的号码
+					StartDate = System.Convert.ToDateTime("2004-10-01");
 					strCon = "SELECT * FROM CP_ThreeDClassStat_S WHERE AllNO = '" + ThreeDThree[I] +"' ORDER BY OpenDate ";
 					AllADAT = new System.Data.OleDb.OleDbDataAdapter(strCon, UseConn );
 					AllADAT.Fill(CP_AllRecord,"CP_ThreeDClassStat_S");  //把满足要求的记录填充到临时表中
@@ -2086,11 +2093,11 @@ namespace lornetra
 					{
 						// The six permutations match the combination in any order before the date
 						// limits are applied.
-						strCon = "SELECT * FROM CP_ThreeD_B WHERE( NO1 = '"+NO1 +"'AND NO2 = '"+NO2+"' AND NO3 = '"+NO3+"') OR (NO1 = '"+NO1 +"'AND NO2 = '"+NO3+"' AND NO3 = '"+NO2+"') OR (NO1 = '"+NO2+"'AND NO2 = '"+NO3+"' AND NO3 = '"+NO1+"') OR (NO1 = '"+NO2+"'AND NO2 = '"+NO1+"' AND NO3 = '"+NO3+"') OR (NO1 = '"+NO3+"'AND NO2 = '"+NO1+"' AND NO3 = '"+NO2+"') OR (NO1 = '"+NO3+"'AND NO2 = '"+NO2+"' AND NO3 = '"+NO1+"') AND OpenDate > '"+StartDate+"' AND OpenDate <= #" + EndDate +  "# ORDER BY TermID ";
+						strCon = "SELECT * FROM CP_ThreeD_B WHERE(( NO1 = '"+NO1 +"'AND NO2 = '"+NO2+"' AND NO3 = '"+NO3+"') OR (NO1 = '"+NO1 +"'AND NO2 = '"+NO3+"' AND NO3 = '"+NO2+"') OR (NO1 = '"+NO2+"'AND NO2 = '"+NO3+"' AND NO3 = '"+NO1+"') OR (NO1 = '"+NO2+"'AND NO2 = '"+NO1+"' AND NO3 = '"+NO3+"') OR (NO1 = '"+NO3+"'AND NO2 = '"+NO1+"' AND NO3 = '"+NO2+"') OR (NO1 = '"+NO3+"'AND NO2 = '"+NO2+"' AND NO3 = '"+NO1+"')) AND OpenDate > '"+StartDate+"' AND OpenDate <= #" + EndDate +  "# ORDER BY TermID ";
 					}
 					else
 					{
-						strCon = "SELECT * FROM CP_ThreeD_B WHERE( NO1 = '"+NO1 +"'AND NO2 = '"+NO2+"' AND NO3 = '"+NO3+"') OR (NO1 = '"+NO1 +"'AND NO2 = '"+NO3+"' AND NO3 = '"+NO2+"') OR (NO1 = '"+NO2+"'AND NO2 = '"+NO3+"' AND NO3 = '"+NO1+"') OR (NO1 = '"+NO2+"'AND NO2 = '"+NO1+"' AND NO3 = '"+NO3+"') OR (NO1 = '"+NO3+"'AND NO2 = '"+NO1+"' AND NO3 = '"+NO2+"') OR (NO1 = '"+NO3+"'AND NO2 = '"+NO2+"' AND NO3 = '"+NO1+"') AND OpenDate > '"+StartDate+"' AND OpenDate <= '" + EndDate +  "' ORDER BY TermID ";
+						strCon = "SELECT * FROM CP_ThreeD_B WHERE(( NO1 = '"+NO1 +"'AND NO2 = '"+NO2+"' AND NO3 = '"+NO3+"') OR (NO1 = '"+NO1 +"'AND NO2 = '"+NO3+"' AND NO3 = '"+NO2+"') OR (NO1 = '"+NO2+"'AND NO2 = '"+NO3+"' AND NO3 = '"+NO1+"') OR (NO1 = '"+NO2+"'AND NO2 = '"+NO1+"' AND NO3 = '"+NO3+"') OR (NO1 = '"+NO3+"'AND NO2 = '"+NO1+"' AND NO3 = '"+NO2+"') OR (NO1 = '"+NO3+"'AND NO2 = '"+NO2+"' AND NO3 = '"+NO1+"')) AND OpenDate > '"+StartDate+"' AND OpenDate <= '" + EndDate +  "' ORDER BY TermID ";
 					}
 
 					AllADAT = new System.Data.OleDb.OleDbDataAdapter(strCon, UseConn );

@@ -76,10 +76,10 @@ namespace lornetra
             {
              
                 char MyChar = chars[i];
-                //汉字的编码是双字节的ANSI编码，如“中”的ANSI编码为“D6D0”
+                //ASCII以外的字符（如汉字）直接取其双字节的Unicode编码，如“中”的编码为“4E2D”
                 System.Text.Encoding mcEnc = System.Text.Encoding.GetEncoding("GB2312");
                 Byte[] MyChar_Byte = mcEnc.GetBytes(MyChar.ToString());
-                if (MyChar_Byte.Length == 1)//英文字母和数字是双字节的Unicode编码，如"A"的UNICODE编码为"0041"
+                if (MyChar < 0x80)//英文字母和数字是双字节的Unicode编码，如"A"的UNICODE编码为"0041"
                 {
 
                     System.Text.Encoding encASCII = System.Text.Encoding.GetEncoding("gb2312");
@@ -99,13 +99,11 @@ namespace lornetra
                     SMSLenP = SMSLenP + 2;
 
                 }
-                if (MyChar_Byte.Length == 2)
+                if (MyChar >= 0x80)
                 {
 
 
-                    System.Text.Encoding encASCII = System.Text.Encoding.GetEncoding("gb2312");
-                    System.Text.Encoding encUni = System.Text.Encoding.Unicode;
-                    Byte[] MyChar_Unicode = System.Text.Encoding.Convert(encASCII, encUni, MyChar_Byte);
+                    Byte[] MyChar_Unicode = BitConverter.GetBytes(MyChar);
                     if (MyChar_Unicode[1] < 16)
                     {
                         ChineseStr += "0" + System.Convert.ToString(MyChar_Unicode[1], 16).ToUpper();

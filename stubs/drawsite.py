@@ -6,7 +6,7 @@ start it, then run the program with http_proxy=http://127.0.0.1:PORT.
     python3 stubs/drawsite.py PORT DRAWS_FILE
 
 DRAWS_FILE has one draw a line: 11-digit term yyyyMMddNNN, date yyyy-MM-dd, time HH:mm, five
-digits (e.g. "20261213001 2026-12-13 10:00 13579"). It is read again for every request, so
+digits, "-" for one not known yet (e.g. "20261213001 2026-12-13 10:00 13579"). It is read again for every request, so
 draws added to it are published at once. Any other address is 404.
 """
 import sys
@@ -42,7 +42,7 @@ def history_page(draws):
     """All draws, newest first: yy-MM-dd date, term, time, the digits, their sum, a trend icon."""
     rows = "".join(
         "<tr><td>%s</td><td>%s</td><td>%s</td><td>%s</td><td>%d</td><td><img src=\"trend.gif\"></td></tr>\n"
-        % (d["date"][2:], d["term"], d["time"], digits_html(d), sum(int(x) for x in d["digits"]))
+        % (d["date"][2:], d["term"], d["time"], digits_html(d), sum(int(x) for x in d["digits"] if x.isdigit()))
         for d in reversed(draws))
     return ("<table>\n<tr><th>开奖日期</th><th>期号</th><th>开奖时间</th><th>开奖号码</th><th>和值</th><th>走势</th></tr>\n"
             + rows + "</table>\n<div>快速通道</div>")

@@ -54,6 +54,21 @@ namespace lornetra.Tests
             Assert.Equal("后三合值", Ui.Get<GroupBox>(f, "ResultGroup").Text);
         }
 
+        // The newest term stored without its digits (not drawn yet) can't hit and is not reported.
+        [Fact]
+        public void PlansPassOverATermWithoutDigits()
+        {
+            MainForm f = Show(Draws);
+            Ui.Sql("INSERT INTO CP_ThreeD_B (TermID, OpenDate, AllNO) VALUES ('" + Ui.Term(0, 6) + "', '" + Ui.Day(0) + " 00:00:00', '')");
+            Ui.Click(f, "FilterBtn");
+            string[] Prefixes = { "H1", "H2", "H3", "HeZhi" };
+            string[] Titles = { "后一计划", "后二计划", "后三计划", "后三合值" };
+            for (int t = 0; t < 4; t++)
+            {
+                Assert.Contains("\n007-008：" + Titles[t] + " 【】 等开\n\n\n    本计划共3次", Plan(f, t, Prefixes[t], 1, "A"));
+            }
+        }
+
         // A sum equal to the size of the code list (298) wraps to its first entry.
         [Fact]
         public void MultiCodePlanWrapsAtTheEndOfTheCodeList()
@@ -106,16 +121,17 @@ namespace lornetra.Tests
             Ui.Click(f, "ShowDaDiBtn");
             Assert.EndsWith("大底数：1000", ShowNoText.Text);
             Ui.Get<CheckBox>(f, "bw1").Checked = true;
+            Ui.Get<CheckBox>(f, "bw10").Checked = true;
             Ui.Get<CheckBox>(f, "gw9").Checked = true;
             Ui.Click(f, "Filter1btn");
             ListBox ShaiXuanList = Ui.Get<ListBox>(f, "ShaiXuanList");
-            Assert.Equal(810, ShaiXuanList.Items.Count);
-            Assert.DoesNotContain("109", ShaiXuanList.Items.Cast<string>());
+            Assert.Equal(720, ShaiXuanList.Items.Count);
+            Assert.Equal("200", ShaiXuanList.Items[0]);
             Assert.DoesNotContain("209", ShaiXuanList.Items.Cast<string>());
             Ui.Click(f, "ShowShaiXuanbtn");
-            Assert.EndsWith("手工过滤后：810", ShowNoText.Text);
+            Assert.EndsWith("手工过滤后：720", ShowNoText.Text);
             Ui.Click(f, "ShowGuoLubtn");
-            Assert.EndsWith("从已开的800期中过滤已开号码后还有810个。", ShowNoText.Text);
+            Assert.EndsWith("从已开的800期中过滤已开号码后还有720个。", ShowNoText.Text);
             Ui.Get<RadioButton>(f, "Hou2").Checked = true;
             Assert.Equal("80", Ui.Get<TextBox>(f, "QiShu").Text);
             Ui.Click(f, "StartBtn");

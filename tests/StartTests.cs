@@ -23,6 +23,15 @@ namespace lornetra.Tests
             Assert.Equal("67890", Ui.Get<Label>(f, "KaiJiangHaoMa").Text);
             Assert.Equal(new object[] { Ui.Term(0, 2), Ui.Term(-1, 5) }, Ui.Get<ComboBox>(f, "H1QiHao").Items.Cast<object>());
             f.Dispose();
+            // With 开奖视频 ticked the video panel shows, though the page has not loaded.
+            f = new MainForm();
+            Ui.Get<CheckBox>(f, "KaiJiang").Checked = false;
+            Ui.Get<CheckBox>(f, "KaiJiangShiPing").Checked = true;
+            f.Show();
+            Ui.Pump(300);
+            Assert.True(Ui.Get<Panel>(f, "panel2").Visible);
+            Assert.Equal(2, Ui.Get<DataGridView>(f, "MyKaiJiangGridView1").Rows.Count);
+            f.Dispose();
         }
 
         // Job 1 on a database server: SQL Server, served here by <server>.db beside the exe.

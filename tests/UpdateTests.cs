@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using System.IO;
 using System.Net;
 using System.Threading;
@@ -42,6 +43,10 @@ namespace lornetra.Tests
             File.AppendAllLines(Ui.DrawsFile, new[] { Published(0, 3, "97531") });
             Ui.Click(f, "更新数据ToolStripMenuItem");
             Assert.Equal(Ui.Term(0, 1) + ":13579 " + Ui.Term(0, 2) + ":24680 " + Ui.Term(0, 3) + ":97531", Rows());
+            // A digit the page doesn't give yet ends the update, and the status line says so.
+            File.AppendAllLines(Ui.DrawsFile, new[] { Published(0, 4, "1234-") });
+            Ui.Click(f, "AddDataBtn");
+            Assert.Equal("数据更新失败！", Ui.Get<ToolStripStatusLabel>(f, "Infotxt").Text);
         }
 
         // Job 6: the history page adds draws with 和值, 跨度, 大小, 奇偶, 质合 and refreshes the grid.
@@ -61,6 +66,9 @@ namespace lornetra.Tests
             File.AppendAllLines(Ui.DrawsFile, new[] { Published(0, 3, "12121") });
             Ui.Click(f, "RefreshKaiJiang");
             Assert.Equal(Ui.Term(0, 3), Grid.Rows[0].Cells["TermID"].Value);
+            File.AppendAllLines(Ui.DrawsFile, new[] { Published(0, 4, "1212-") });
+            Ui.Click(f, "CYYAddDataBtn");
+            Assert.Equal("数据更新失败！", Ui.Get<ToolStripStatusLabel>(f, "Infotxt").Text);
         }
 
         // Job 7: the newest draw from the award page, then the grid and header.
@@ -97,6 +105,8 @@ namespace lornetra.Tests
             DataGridView Grid = Ui.Get<DataGridView>(f, "MyKaiJiangGridView1");
             Assert.Equal(2, Grid.Rows.Count);
             Assert.Equal("24680", Grid.Rows[0].Cells["AllNO"].Value);
+            Assert.Equal(new object[] { Ui.Term(0, 2), Ui.Term(0, 1) }, Ui.Get<ComboBox>(f, "H1QiHao").Items.Cast<object>());
+            Assert.Equal(Ui.Term(0, 1), Ui.Get<ComboBox>(f, "H1QiHao").Text);
         }
 
         // Job 10: with 开奖 ticked, the timer runs the updates and the current plan by itself. The
