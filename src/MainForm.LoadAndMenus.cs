@@ -815,7 +815,7 @@ namespace lornetra
 
 
         /// <summary>
-        /// 重绘大小改变事件-Form1_Resize事件
+        /// 重绘大小改变事件-MainForm_Resize事件
         /// </summary>
         private void MainForm_Resize(object sender, System.EventArgs e)
         {
@@ -832,7 +832,7 @@ namespace lornetra
         }
 
         /// <summary>
-        /// 退出注釔閉出菜單事件
+        /// 退出菜单事件
         /// </summary>
         private void 退出ToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
@@ -843,7 +843,7 @@ namespace lornetra
 
 
         /// <summary>
-        /// 显示菜单事件-退出注釔閉出菜單事件
+        /// 显示菜单事件
         /// </summary>
         private void 显示ToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
@@ -857,7 +857,7 @@ namespace lornetra
         }
 
         /// <summary>
-        ///隱臧ToolStripMenuItem事件
+        ///隐藏ToolStripMenuItem事件
         /// </summary>
         /// 
         private void 隐藏HToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -880,7 +880,7 @@ namespace lornetra
 
    
        /// <summary>
-        /// 退出注釔閉出菜單事件
+        /// 退出菜单事件
         /// </summary>
         private void 退出XToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
