@@ -34,7 +34,7 @@ namespace lornetra
 		/// 清空一个表的数据集
 		/// </summary>
 		/// <param name="TableName"></param>
-		public void DelTableAllRedordsets(string TableName)
+		public void DelTableAllRecordsets(string TableName)
 		{
 			// Only word characters are accepted, because the name is concatenated into the DELETE.
 			// Null or any other name does nothing.
@@ -72,7 +72,7 @@ namespace lornetra
 			DelAdapter = null;
 			DelDataSet = null;
 		
-		}//end DelTableAllRedordsets(string TableName)
+		}//end DelTableAllRecordsets(string TableName)
 
 
 		/// <summary>
@@ -82,7 +82,7 @@ namespace lornetra
 		{
 			// The table is emptied before reading, so the rows added below are the complete result
 			// of this run.
-			DelTableAllRedordsets("CP_ThreeDNO1_S");//清空统计表；
+			DelTableAllRecordsets("CP_ThreeDNO1_S");//清空统计表；
 
 			GlobalParams GP = new GlobalParams();
 
@@ -350,7 +350,7 @@ namespace lornetra
 		/// </summary>
 		public	void NO2Stat()
 		{
-			DelTableAllRedordsets("CP_ThreeDNO2_S");//清空统计表；
+			DelTableAllRecordsets("CP_ThreeDNO2_S");//清空统计表；
 
 			GlobalParams GP = new GlobalParams();
 
@@ -590,7 +590,7 @@ namespace lornetra
 		/// </summary>
 		public	void NO3Stat()
 		{
-			DelTableAllRedordsets("CP_ThreeDNO3_S");//清空统计表；
+			DelTableAllRecordsets("CP_ThreeDNO3_S");//清空统计表；
 
 			GlobalParams GP = new GlobalParams();
 
@@ -830,8 +830,8 @@ namespace lornetra
 		/// </summary>
 		public void DThreeStat()
 		{
-			DelTableAllRedordsets("CP_ThreeDDThreeNotShow_S");//清空统计表；
-			DelTableAllRedordsets("CP_ThreeDDThreeShow_S");//清空统计表；
+			DelTableAllRecordsets("CP_ThreeDDThreeNotShow_S");//清空统计表；
+			DelTableAllRecordsets("CP_ThreeDDThreeShow_S");//清空统计表；
 
 			GlobalParams GP = new GlobalParams();
 
@@ -1089,9 +1089,9 @@ namespace lornetra
 		{
 			// All three tables are emptied so that this run alone defines them, including the
 			// CP_ThreeD_T list.
-			DelTableAllRedordsets("CP_ThreeDCTwoNotShow_S");//清空统计表；
-			DelTableAllRedordsets("CP_ThreeDCTwoShow_S");//清空统计表；
-			DelTableAllRedordsets("CP_ThreeD_T");//清空统计表；
+			DelTableAllRecordsets("CP_ThreeDCTwoNotShow_S");//清空统计表；
+			DelTableAllRecordsets("CP_ThreeDCTwoShow_S");//清空统计表；
+			DelTableAllRecordsets("CP_ThreeD_T");//清空统计表；
 
 			GlobalParams GP = new GlobalParams();
 
@@ -1511,8 +1511,8 @@ namespace lornetra
 		//组选三统计
 		public void CThreeStat()
 		{
-			DelTableAllRedordsets("CP_ThreeDCThreeNotShow_S");//清空统计表；
-			DelTableAllRedordsets("CP_ThreeDCThreeShow_S");//清空统计表；
+			DelTableAllRecordsets("CP_ThreeDCThreeNotShow_S");//清空统计表；
+			DelTableAllRecordsets("CP_ThreeDCThreeShow_S");//清空统计表；
 
 			GlobalParams GP = new GlobalParams();
 
