@@ -130,7 +130,7 @@ namespace lornetra
 				StrThisYear = StrThisYear + "-" + ThisYear.Month.ToString("00") + "-" + ThisYear.Day.ToString("00");
 				Addr = Addr + StrThisYear;
 				WebPage MyWeb = new WebPage(Addr);
-				String Temp = MyWeb.Context.ToString();
+				String Temp = MyWeb.Context;
 				if (Temp == "")
 				{
 					return;
@@ -187,15 +187,6 @@ namespace lornetra
 					short No3 = Convert.ToInt16(Temp3);
 					short No4 = Convert.ToInt16(Temp4);
 					short No5 = Convert.ToInt16(Temp5);
-
-					short min = No1;
-					short max = No1;
-
-					string HeZhi = "";
-					string KuaDu = "";
-					string DaXiao = "";
-					string JiOU = "";
-					string ZhiHe = "";
 
 					// A term of "&nbsp;" or empty marks a row with no draw, so it is not looked up
 					// or inserted.
@@ -291,7 +282,7 @@ namespace lornetra
 				string TempAllNo = Temp1 + Temp2 + Temp3 + Temp4 + Temp5;
 				bool UpdateFlag = false;
 				WebPage MyWeb = new WebPage("http://kjh.cailele.com/history_cqssc.aspx?menu=mcl_4");
-				String Temp = MyWeb.Context.ToString();
+				String Temp = MyWeb.Context;
 				if (Temp == "")
 				{
 					return;
@@ -675,7 +666,6 @@ namespace lornetra
 		#region 大底
 		void DaDiBtn_Click(object sender, EventArgs e)
 		{
-			System.Collections.ArrayList a = new System.Collections.ArrayList();
 			if (Hou3.Checked)
 			{
 				DaDiList.Items.Clear();
@@ -712,7 +702,6 @@ namespace lornetra
 		void Filter1btn_Click(object sender, EventArgs e)
 		{
 			System.Collections.ArrayList a = new System.Collections.ArrayList();
-			a.Clear();
 			// Candidates are all three-digit strings "000" to "999"; position 0 is hundreds, 1
 			// tens, 2 units.
 			for (int i = 0; i < 1000; i++)

@@ -74,7 +74,6 @@ namespace lornetra
                 Stat                tempMyAllRecord;
                 OleDbDataAdapter    MyOleDbDataAdapter;
                 DataSet             MyDataSet = new DataSet();
-                DataRow             MyDataRow;
 
 
 
@@ -84,9 +83,8 @@ namespace lornetra
                 // If SYS_SDBPre_B holds several rows, the last row read wins. If it holds none,
                 // the type keeps whatever GlobalParams starts with, which decides the switch
                 // below.
-                foreach (DataRow tempMyDataRow in MyDataSet.Tables["SYS_SDBPre_B"].Rows)
+                foreach (DataRow MyDataRow in MyDataSet.Tables["SYS_SDBPre_B"].Rows)
                 {
-                    MyDataRow = tempMyDataRow;
                     MyGlobalParams.SDBTypeStr = MyDataRow["SDBType"].ToString().Trim();
                     MyGlobalParams.SDBServerStr = MyDataRow["SDBServer"].ToString().Trim();
                     MyGlobalParams.SDBSDBNameStr = MyDataRow["SDBName"].ToString().Trim();

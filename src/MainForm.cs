@@ -78,9 +78,8 @@ namespace lornetra
                 if (INTVStr == "最近1天")
                 {
                     DateTime Zct = DateTime.Now;
-                    // Convert.ToDateTime returns the DateTime it is given, so this is a rolling
-                    // window: exactly 24 hours before now, time of day included.
-                    DateTime StartTime = System.Convert.ToDateTime(Zct.AddDays(-1));
+                    // A rolling window: exactly 24 hours before now, time of day included.
+                    DateTime StartTime = Zct.AddDays(-1);
                     if (SDBTypeStr == "Access")
                     {
                         // Access takes date literals between # signs, while SQL Server and Oracle
@@ -98,7 +97,7 @@ namespace lornetra
                     DateTime Zct = DateTime.Now;
                     Zct = Zct.AddDays(-2);
                     // Rolling 48 hours from now, as without a term filter.
-                    DateTime StartTime = System.Convert.ToDateTime(Zct);
+                    DateTime StartTime = Zct;
                     if (SDBTypeStr == "Access")
                     {
                         SQLStr = SQLStr + " AND OpenDate >= #" + StartTime + "#";
@@ -111,7 +110,7 @@ namespace lornetra
                 if (INTVStr == "最近3天")
                 {
                     DateTime Zct = DateTime.Now;
-                    DateTime StartTime = System.Convert.ToDateTime(Zct.AddDays(-3));
+                    DateTime StartTime = Zct.AddDays(-3);
                     if (SDBTypeStr == "Access")
                     {
                         SQLStr = SQLStr + " AND OpenDate >= #" + StartTime + "#";
@@ -124,7 +123,7 @@ namespace lornetra
                 if (INTVStr == "最近5天")
                 {
                     DateTime Zct = DateTime.Now;
-                    DateTime StartTime = System.Convert.ToDateTime(Zct.AddDays(-5));
+                    DateTime StartTime = Zct.AddDays(-5);
 
                     if (SDBTypeStr == "Access")
                     {
@@ -138,7 +137,7 @@ namespace lornetra
                 if (INTVStr == "最近10天")
                 {
                     DateTime Zct = DateTime.Now;
-                    DateTime StartTime = System.Convert.ToDateTime(Zct.AddDays(-10));
+                    DateTime StartTime = Zct.AddDays(-10);
 
                     if (SDBTypeStr == "Access")
                     {
@@ -228,7 +227,7 @@ namespace lornetra
                 if (INTVStr == "最近1天")
                 {
                     DateTime Zct = DateTime.Now;
-                    DateTime StartTime = System.Convert.ToDateTime(Zct.AddDays(-1));
+                    DateTime StartTime = Zct.AddDays(-1);
                     if (SDBTypeStr == "Access")
                     {
                         SQLStr = SQLStr + " WHERE OpenDate >= #" + StartTime + "#";
@@ -243,7 +242,7 @@ namespace lornetra
                     DateTime Zct = DateTime.Now;
                     
                     // Rolling 48 hours from now, not rounded to midnight.
-                    DateTime StartTime = System.Convert.ToDateTime(Zct.AddDays(-2));
+                    DateTime StartTime = Zct.AddDays(-2);
                     if (SDBTypeStr == "Access")
                     {
                         SQLStr = SQLStr + " WHERE OpenDate >= #" + StartTime + "#";
@@ -256,7 +255,7 @@ namespace lornetra
                 if (INTVStr == "最近3天")
                 {
                     DateTime Zct = DateTime.Now;
-                    DateTime StartTime = System.Convert.ToDateTime(Zct.AddDays(-3));
+                    DateTime StartTime = Zct.AddDays(-3);
                     if (SDBTypeStr == "Access")
                     {
                         SQLStr = SQLStr + " WHERE OpenDate >= #" + StartTime + "#";
@@ -269,7 +268,7 @@ namespace lornetra
                 if (INTVStr == "最近5天")
                 {
                     DateTime Zct = DateTime.Now;
-                    DateTime StartTime = System.Convert.ToDateTime(Zct.AddDays(-5));
+                    DateTime StartTime = Zct.AddDays(-5);
                     if (SDBTypeStr == "Access")
                     {
                         SQLStr = SQLStr + " WHERE OpenDate >= #" + StartTime + "#";
@@ -282,7 +281,7 @@ namespace lornetra
                 if (INTVStr == "最近10天")
                 {
                     DateTime Zct = DateTime.Now;
-                    DateTime StartTime = System.Convert.ToDateTime(Zct.AddDays(-10));
+                    DateTime StartTime = Zct.AddDays(-10);
                     if (SDBTypeStr == "Access")
                     {
                         SQLStr = SQLStr + " WHERE OpenDate >= #" + StartTime + "#";
@@ -374,7 +373,7 @@ namespace lornetra
                 // OleDb binds parameters by position, not by name, so this single value fills the
                 // one "?" added to the SQL. A null TermIDStr is not equal to "所有", so it reaches
                 // this line and is bound as an empty string.
-                MyDbDataAdapter.SelectCommand.Parameters.AddWithValue("?", (object)TermIDStr ?? "");
+                MyDbDataAdapter.SelectCommand.Parameters.AddWithValue("?", TermIDStr ?? "");
             }
             DataSet MyDs = new DataSet();
             // Fill opens and closes the connection itself when it is not already open. No explicit
