@@ -30,7 +30,6 @@ namespace lornetra
             //后三合值叙述每期确定最大码数
             long PlaMaShuInt64 = System.Convert.ToInt64(this.HeZhiMaShu.Value);
 
-            int NewQiHaoValue = System.Convert.ToInt16(this.KaiJiangQiShu.Text.Substring(9, 3));
             int NewPlanQiHaoValue = System.Convert.ToInt16(this.HeZhiQiHao.Text.Substring(8, 3));
 
             // These are floats so that the rate on the summary line is not integer division.
@@ -81,7 +80,6 @@ namespace lornetra
                     // trailing block from adding a second open plan.
                     if ((PlanQiHao + TouZhuQiShu - 1) > NewQiHaoInt64 && HeZhiHaoMaStr == "未中")
                     {
-                        HeZhiResult = this.HeZhiChuo.Text;
                         // Substring(8, 3) takes the three digits after the eight-digit date in an
                         // 11-digit term number.
                         HeZhiXuShu = HeZhiXuShu + PlanQiHao.ToString().Substring(8, 3) + "-" + (PlanQiHao + TouZhuQiShu - 1).ToString().Substring(8, 3)
@@ -116,24 +114,6 @@ namespace lornetra
                     string HeZhiHaoMaStr = HeZhiPlanKaiJiangHaoMa(NewQiHaoInt64, TouZhuQiShu, PlaMaShuInt64);
 
                     string HeZhiPlanQR = HeZhiHaoMaStr.Substring(0, HeZhiHaoMaStr.IndexOf(" "));
-
-                    HeZhiHaoMaStr = HeZhiHaoMaStr.Substring(HeZhiHaoMaStr.IndexOf(" ") + 1, HeZhiHaoMaStr.Length - HeZhiHaoMaStr.IndexOf(" ") - 1);
-                    string HeZhiKJQR = HeZhiHaoMaStr.Substring(0, HeZhiHaoMaStr.IndexOf(" "));
-
-                    HeZhiHaoMaStr = HeZhiHaoMaStr.Substring(HeZhiHaoMaStr.IndexOf(" ") + 1, HeZhiHaoMaStr.Length - HeZhiHaoMaStr.IndexOf(" ") - 1);
-                    string HeZhiKJQiShu = HeZhiHaoMaStr.Substring(0, HeZhiHaoMaStr.IndexOf(" "));
-
-                    HeZhiHaoMaStr = HeZhiHaoMaStr.Substring(HeZhiHaoMaStr.IndexOf(" ") + 1, HeZhiHaoMaStr.Length - HeZhiHaoMaStr.IndexOf(" ") - 1);
-                    string HeZhiResult = HeZhiHaoMaStr;
-
-                    if (HeZhiResult == "中奖")
-                    {
-                        HeZhiResult = this.HeZhiDui.Text;
-                    }
-                    else if (HeZhiResult == "未中")
-                    {
-                        HeZhiResult = this.HeZhiChuo.Text;
-                    }
 
                     // Covers newest + 1 through newest + step. For example, with a step of 3 after
                     // term ...040, the window is 041-043.
@@ -171,7 +151,7 @@ namespace lornetra
                     HouSanPaiHaoStr = this.MyKaiJiangGridView1.Rows[i].Cells["AllNO"].Value.ToString();
                     if (HouSanPaiHaoStr != "")
                     {
-                        string GongThucStr = this.HeZhiGongShi.Text.Trim();
+                        string HeZhiGongShiStr = this.HeZhiGongShi.Text.Trim();
                         //十二指
                         Int64 ShiErZhiInt64 = -1;
                         long Hou1NOInt64 = System.Convert.ToInt64(HouSanPaiHaoStr.Substring(2, 1));
@@ -182,11 +162,11 @@ namespace lornetra
                         // formula "A+" adds 65 + 43 - 1 = 107, because the third digit is
                         // non-zero, giving 119. The last digit, "9", is the single-code plan.
                         HouSanHeZhiInt64 = Hou1NOInt64 + Hou2NOInt64 + Hou3NOInt64;
-                        for (int j = 0; j < GongThucStr.Length; j++)
+                        for (int j = 0; j < HeZhiGongShiStr.Length; j++)
                         {
                             // Starts from -1, so an empty formula adds -1. When the formula
                             // applies (third digit non-zero), the sum stays at 0 or above.
-                            ShiErZhiInt64 = ShiErZhiInt64 + Asc(GongThucStr.Substring(j, 1));
+                            ShiErZhiInt64 = ShiErZhiInt64 + Asc(HeZhiGongShiStr.Substring(j, 1));
                         }
                         if (Hou3NOInt64 != 0)
                         {
@@ -195,8 +175,6 @@ namespace lornetra
 
                         HouHZStr = HouSanHeZhiInt64.ToString();
                         HouHZStr = HouHZStr.Substring(HouHZStr.Length - 1, 1);
-
-                        long HouHZStrInt64 = HouHZStr.Length;
 
                         if (PlaMaShuInt > 1)
                         {
@@ -277,7 +255,7 @@ namespace lornetra
 
                             // With PlaMaShuInt of 1 or less, HouHZStr is a single digit, so a hit
                             // means the last digits are equal.
-                            if (HouHZStr.ToString().IndexOf(HouSanHeZhiStr) > -1)
+                            if (HouHZStr.IndexOf(HouSanHeZhiStr) > -1)
                             {
                                 KaiJiangQiShu = this.MyKaiJiangGridView1.Rows[(int)(i - j)].Cells["TermID"].Value.ToString();
                                 KaiJiangHaoMa = this.MyKaiJiangGridView1.Rows[(int)(i - j)].Cells["AllNO"].Value.ToString();
@@ -306,7 +284,7 @@ namespace lornetra
             if (character.Length == 1)
             {
                 System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
-                int intAsciiCode = (int)asciiEncoding.GetBytes(character)[0];
+                int intAsciiCode = asciiEncoding.GetBytes(character)[0];
                 return (intAsciiCode);
             }
             else
@@ -480,8 +458,6 @@ namespace lornetra
                 {
                     if (this.GongShiGridView.SelectedCells.Count != 0)
                     {
-                        int ColPos = this.GongShiGridView.SelectedCells[0].ColumnIndex;
-                        int RowPos = this.GongShiGridView.SelectedCells[0].RowIndex;
                         this.GongShitext.Text = this.GongShiGridView.CurrentRow.Cells["GongShi"].Value.ToString();
                     }
                 }
@@ -629,8 +605,8 @@ namespace lornetra
         }
         void DelBtn_Click_1(object sender, EventArgs e)
         {
-            GlobalParams GobalVal = new GlobalParams();
-            string SDBType = GobalVal.SDBTypeStr;
+            GlobalParams MyGlobalParams = new GlobalParams();
+            string SDBType = MyGlobalParams.SDBTypeStr;
             //获得连接字符串
 
             string ConnectionStr = "";
@@ -641,10 +617,10 @@ namespace lornetra
                     ConnectionStr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strDatabasePath + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER";
                     break;
                 case "SQL Server":
-                    ConnectionStr = "Provider=SQLOLEDB;Password=" + GobalVal.SDBPswStr + ";Initial Catalog=" + GobalVal.SDBSDBNameStr + ";Persist Security Info=True;User ID=" + GobalVal.SDBSUserNameStr + ";Data Source=" + GobalVal.SDBServerStr + ";max pool size=100;min pool size=0";
+                    ConnectionStr = "Provider=SQLOLEDB;Password=" + MyGlobalParams.SDBPswStr + ";Initial Catalog=" + MyGlobalParams.SDBSDBNameStr + ";Persist Security Info=True;User ID=" + MyGlobalParams.SDBSUserNameStr + ";Data Source=" + MyGlobalParams.SDBServerStr + ";max pool size=100;min pool size=0";
                     break;
                 case "Oracle":
-                    ConnectionStr = "Provider=OraOLEDB.Oracle.1;Password=" + GobalVal.SDBPswStr + ";Persist Security Info=True;User ID=" + GobalVal.SDBSUserNameStr + ";Data Source=" + GobalVal.SDBServerStr + ";max pool size=100;min pool size=0";
+                    ConnectionStr = "Provider=OraOLEDB.Oracle.1;Password=" + MyGlobalParams.SDBPswStr + ";Persist Security Info=True;User ID=" + MyGlobalParams.SDBSUserNameStr + ";Data Source=" + MyGlobalParams.SDBServerStr + ";max pool size=100;min pool size=0";
                     break;
                 default:
                     return;
@@ -662,12 +638,12 @@ namespace lornetra
                 myCommand = null;
                 UpDateDS = null;
             }
-            catch (OleDbException OleDbExceptione)
+            catch (OleDbException ex)
             {
                 // These three error codes mean the database can't be reached; any other OleDb
                 // error shows a plain failure.
-                if ((OleDbExceptione.ErrorCode == -2147467259) || (OleDbExceptione.ErrorCode == -2147217843)
-                    || (OleDbExceptione.ErrorCode == -2147217865))
+                if ((ex.ErrorCode == -2147467259) || (ex.ErrorCode == -2147217843)
+                    || (ex.ErrorCode == -2147217865))
                 {
                     System.Windows.Forms.MessageBox.Show("数据库访问失败，删除失败！", "提示信息", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 }
@@ -683,8 +659,8 @@ namespace lornetra
         {
             try
             {
-                GlobalParams GobalVal = new GlobalParams();
-                string SDBType = GobalVal.SDBTypeStr;
+                GlobalParams MyGlobalParams = new GlobalParams();
+                string SDBType = MyGlobalParams.SDBTypeStr;
                 //获得连接字符串
 
                 string ConnectionStr = "";
@@ -695,10 +671,10 @@ namespace lornetra
                             ConnectionStr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strDatabasePath + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER";
                         break;
                     case "SQL Server":
-                        ConnectionStr = "Provider=SQLOLEDB;Password=" + GobalVal.SDBPswStr + ";Initial Catalog=" + GobalVal.SDBSDBNameStr + ";Persist Security Info=True;User ID=" + GobalVal.SDBSUserNameStr + ";Data Source=" + GobalVal.SDBServerStr + ";max pool size=100;min pool size=0";
+                        ConnectionStr = "Provider=SQLOLEDB;Password=" + MyGlobalParams.SDBPswStr + ";Initial Catalog=" + MyGlobalParams.SDBSDBNameStr + ";Persist Security Info=True;User ID=" + MyGlobalParams.SDBSUserNameStr + ";Data Source=" + MyGlobalParams.SDBServerStr + ";max pool size=100;min pool size=0";
                         break;
                     case "Oracle":
-                        ConnectionStr = "Provider=OraOLEDB.Oracle.1;Password=" + GobalVal.SDBPswStr + ";Persist Security Info=True;User ID=" + GobalVal.SDBSUserNameStr + ";Data Source=" + GobalVal.SDBServerStr + ";max pool size=100;min pool size=0";
+                        ConnectionStr = "Provider=OraOLEDB.Oracle.1;Password=" + MyGlobalParams.SDBPswStr + ";Persist Security Info=True;User ID=" + MyGlobalParams.SDBSUserNameStr + ";Data Source=" + MyGlobalParams.SDBServerStr + ";max pool size=100;min pool size=0";
                         break;
                     default:
                         return;
@@ -718,7 +694,7 @@ namespace lornetra
                 String AllNO = NO1 + NO2 + NO3 + NO4 + NO5;
 
                 WebPage getPage = new WebPage("http://caipiao.163.com/award/");
-                String sInputLine = getPage.Context.ToString();
+                String sInputLine = getPage.Context;
 
                 if (sInputLine.IndexOf("投注 重庆时时彩") != -1)
                 {

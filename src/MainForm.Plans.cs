@@ -1,9 +1,6 @@
 using System;
-using System.Collections;
 using System.Windows.Forms;
 using System.Data;                           // 引用SQL语句命名空间
-using System.Data.SqlClient;                 // 引用SQL语句命名空间
-using System.IO.Ports;
 
 namespace lornetra
 {
@@ -15,7 +12,6 @@ namespace lornetra
         /// </summary>
         void StartBtn_Click(object sender, System.EventArgs e)
         {
-            ArrayList MyArrayList = new ArrayList();
             int i = 0;
             string TmpStr = "";
             if ( Hou3.Checked == true )
@@ -67,13 +63,12 @@ namespace lornetra
             long H1QiHaoInt = Convert.ToInt64(H1QiHao.Text);     //计划起始期号
             long H1MaShuInt = Convert.ToInt64(H1MaShu.Value); //获取多少码
 
-            int KaiJiangQiShuInt1 = Convert.ToInt16(KaiJiangQiShu.Text.Substring(9, 3));
             int H1QiHaoInt1 = Convert.ToInt16(H1QiHao.Text.Substring(8, 3));
             float TotalTime = 0;
             float CenterTime = 0;
             string ShowText = "";
             long HouKaiJiangInt = 0;
-            bool IsMalWin = false;
+            bool WeiKaiFlag = false;
 
             H1ArrayList.Clear();
             for (long i = H1QiHaoInt; i <= KaiJiangQiShuInt; i = i + H1QiShuInt)
@@ -106,16 +101,16 @@ namespace lornetra
                 if (Str1 != "")
                 {	//停追计划
                     // A span still open at the newest draw that has not hit yet is shown as
-                    // pending. IsMalWin then suppresses the extra next-span row added after the
+                    // pending. WeiKaiFlag then suppresses the extra next-span row added after the
                     // loop. This test reads Str1, which still holds the raw "中奖"/"未中" tag;
                     // ShouHaoShuYing has already been swapped for display text.
                     if ((((i + H1QiShuInt - 1) > KaiJiangQiShuInt) && (Str1 == "未中")))
-                    {	ShouHaoShuYing = H1Chuo.Text;
+                    {
                         // Substring(8, 3) shows the last three digits of an 11-digit term ID. A
                         // shorter ID throws.
                         ShowText = ShowText + i.ToString().Substring(8, 3) + "-" + (i + H1QiShuInt - 1).ToString().Substring(8, 3) + "：" + H1FaBu.Text + " " + H1Zhuo.Text + NoStr + H1You.Text + " " +
                             H1WeiKai.Text + "\r\n";
-                        IsMalWin = true;
+                        WeiKaiFlag = true;
                     }
                     else
                     {
@@ -133,7 +128,7 @@ namespace lornetra
             }
             // Adds a forecast row for the span right after the newest draw. The prediction reuses
             // the newest draw's data; the labels run from newest + 1 to newest + span.
-            if (!IsMalWin)
+            if (!WeiKaiFlag)
             {
                 // HouKaiJiangInt is the last loop value before the final step. It stays 0 if the
                 // loop never ran, so the forecast row is still added then.
@@ -141,21 +136,6 @@ namespace lornetra
                 {
                     string Str1 = H1PlanKaiJiangHaoMa(KaiJiangQiShuInt, H1QiShuInt, H1MaShuInt);
                     string NoStr = Str1.Substring(0, Str1.IndexOf(" ")); //截取第一以空格分开的第一段结果
-                    Str1 = Str1.Substring(Str1.IndexOf(" ") + 1, Str1.Length - Str1.IndexOf(" ") - 1);
-                    string KaiJiangQiHao = Str1.Substring(0, Str1.IndexOf(" ")); //截取以空格分开的第二段结果
-                    Str1 = Str1.Substring(Str1.IndexOf(" ") + 1, Str1.Length - Str1.IndexOf(" ") - 1);
-                    string KaiJiangHao = Str1.Substring(0, Str1.IndexOf(" ")); //截取以空格分开的第三段结果
-                    Str1 = Str1.Substring(Str1.IndexOf(" ") + 1, Str1.Length - Str1.IndexOf(" ") - 1);
-                    string ShouHaoShuYing = Str1; //截取以空格分开的第四段结果
-                    if (ShouHaoShuYing == "中奖")
-                    {
-                        ShouHaoShuYing = H1Dui.Text;
-                    }
-                    else if (ShouHaoShuYing == "未中")
-                    {
-                        ShouHaoShuYing = H1Chuo.Text;
-                    }
-
                     ShowText = ShowText + (KaiJiangQiShuInt + 1).ToString().Substring(8, 3) + "-" + (KaiJiangQiShuInt + H1QiShuInt - 1 + 1).ToString().Substring(8, 3) + "：" + H1FaBu.Text + " " + H1Zhuo.Text + NoStr + H1You.Text + " " + H1WeiKai.Text + "\r\n";
                 }
             }
@@ -174,7 +154,6 @@ namespace lornetra
         /// </summary>
         string H1PlanKaiJiangHaoMa(long TermID, long QiShuInt, long PlaMaShuInt)
         {
-            string Result = "";
             string AllNO = "";
             long SumNO = -1;
             string NO = "";
@@ -193,10 +172,10 @@ namespace lornetra
                         long H1GongShiInt = -1;
                         // The three digits at positions 2, 3 and 4 of AllNO drive the prediction,
                         // so AllNO must have at least 5 characters.
-                        long GeWeiMaInt = Convert.ToInt64(AllNO.Substring(2, 1));
-                        long GeWei = Convert.ToInt64(AllNO.Substring(3, 1));
-                        long ShiWei = Convert.ToInt64(AllNO.Substring(4, 1));
-                        SumNO = GeWeiMaInt + GeWei + ShiWei;
+                        long BaiWei = Convert.ToInt64(AllNO.Substring(2, 1));
+                        long ShiWei = Convert.ToInt64(AllNO.Substring(3, 1));
+                        long GeWei = Convert.ToInt64(AllNO.Substring(4, 1));
+                        SumNO = BaiWei + ShiWei + GeWei;
                         // The formula text adds the Asc value of each of its characters to a start
                         // of -1. Example: draw digits 3, 5 and 7 sum to 15. A two-character
                         // formula whose codes are a and b adds a + b - 1.
@@ -208,7 +187,7 @@ namespace lornetra
                         // Otherwise the bare digit sum is used. Plan 2 gates on position 3 and
                         // plan 3 on position 2; the plans differ only in this gate and the hit
                         // test.
-                        if (ShiWei != 0)
+                        if (GeWei != 0)
                         {
                             SumNO = SumNO + H1GongShiInt;
                         }
@@ -216,7 +195,6 @@ namespace lornetra
                         // Single-code prediction is the last decimal digit of the sum. Example: 15
                         // + 130 = 145 gives "5".
                         NO = NO.Substring(NO.Length - 1, 1);
-                        long Length = NO.Length;
                         if (PlaMaShuInt > 1)
                         {
                             int MyWangLunCount = MyWangLunArrayList.Count;
@@ -276,16 +254,12 @@ namespace lornetra
                         {
                             continue;
                         }
-                        long GeWeiMaInt = Convert.ToInt64(AllNO.Substring(2, 1));
-                        long GeWei = Convert.ToInt64(AllNO.Substring(3, 1));
-                        long ShiWei = Convert.ToInt64(AllNO.Substring(4, 1));
-                        long SumNO1 = GeWeiMaInt + GeWei + ShiWei;
-                        string AllNtmp = SumNO1.ToString();
+                        long BaiWei = Convert.ToInt64(AllNO.Substring(2, 1));
+                        long ShiWei = Convert.ToInt64(AllNO.Substring(3, 1));
+                        long GeWei = Convert.ToInt64(AllNO.Substring(4, 1));
                         // Plan 1 hits when the position-4 digit of the draw appears anywhere in
-                        // the predicted number. The digit sum computed above is discarded.
-                        AllNtmp = ShiWei.ToString();
-
-                        if (NO.ToString().IndexOf(AllNtmp) > -1)
+                        // the predicted number.
+                        if (NO.IndexOf(GeWei.ToString()) > -1)
                         {
                             TermIDReturn = MyKaiJiangGridView1.Rows[i - j].Cells["TermID"].Value.ToString();
                             AllNOReturn = MyKaiJiangGridView1.Rows[i - j].Cells["AllNO"].Value.ToString();
@@ -318,13 +292,12 @@ namespace lornetra
             long H2QiHaoInt = Convert.ToInt64(H2QiHao.Text);     //计划起始期号
             long H2MaShuInt = Convert.ToInt64(H2MaShu.Value); //获取多少码
 
-            int KaiJiangQiShuInt1 = Convert.ToInt16(KaiJiangQiShu.Text.Substring(9, 3));
             int H2QiHaoInt1 = Convert.ToInt16(H2QiHao.Text.Substring(8, 3));
             float TotalTime = 0;
             float CenterTime = 0;
             string ShowText = "";
             long HouKaiJiangInt = 0;
-            bool IsMalWin = false;
+            bool WeiKaiFlag = false;
 
             H2ArrayList.Clear();
             for (long i = H2QiHaoInt; i <= KaiJiangQiShuInt; i = i + H2QiShuInt)
@@ -349,10 +322,10 @@ namespace lornetra
                 if (Str1 != "")
                 {	//停追计划
                     if ((((i + H2QiShuInt - 1) > KaiJiangQiShuInt) && (Str1 == "未中")))
-                    {	ShouHaoShuYing = H2Chuo.Text;
+                    {
                         ShowText = ShowText + i.ToString().Substring(8, 3) + "-" + (i + H2QiShuInt - 1).ToString().Substring(8, 3) + "：" + H2FaBu.Text + " " + H2Zhuo.Text + NoStr + H2You.Text + " " +
                             H2WeiKai.Text + "\r\n";
-                        IsMalWin = true;
+                        WeiKaiFlag = true;
                     }
                     else
                     {
@@ -364,27 +337,12 @@ namespace lornetra
                 }
                 HouKaiJiangInt = i;
             }
-            if (!IsMalWin)
+            if (!WeiKaiFlag)
             {
                 if (HouKaiJiangInt <= KaiJiangQiShuInt)
                 {
                     string Str1 = H2PlanKaiJiangHaoMa(KaiJiangQiShuInt, H2QiShuInt, H2MaShuInt);
                     string NoStr = Str1.Substring(0, Str1.IndexOf(" ")); //截取第一以空格分开的第一段结果
-                    Str1 = Str1.Substring(Str1.IndexOf(" ") + 1, Str1.Length - Str1.IndexOf(" ") - 1);
-                    string KaiJiangQiHao = Str1.Substring(0, Str1.IndexOf(" ")); //截取以空格分开的第二段结果
-                    Str1 = Str1.Substring(Str1.IndexOf(" ") + 1, Str1.Length - Str1.IndexOf(" ") - 1);
-                    string KaiJiangHao = Str1.Substring(0, Str1.IndexOf(" ")); //截取以空格分开的第三段结果
-                    Str1 = Str1.Substring(Str1.IndexOf(" ") + 1, Str1.Length - Str1.IndexOf(" ") - 1);
-                    string ShouHaoShuYing = Str1; //截取以空格分开的第四段结果
-                    if (ShouHaoShuYing == "中奖")
-                    {
-                        ShouHaoShuYing = H2Dui.Text;
-                    }
-                    else if (ShouHaoShuYing == "未中")
-                    {
-                        ShouHaoShuYing = H2Chuo.Text;
-                    }
-
                     ShowText = ShowText + (KaiJiangQiShuInt + 1).ToString().Substring(8, 3) + "-" + (KaiJiangQiShuInt + H2QiShuInt - 1 + 1).ToString().Substring(8, 3) + "：" + H2FaBu.Text + " " + H2Zhuo.Text + NoStr + H2You.Text + " " + H2WeiKai.Text + "\r\n";
                 }
             }
@@ -396,7 +354,6 @@ namespace lornetra
         }
         string H2PlanKaiJiangHaoMa(long TermID, long QiShuInt, long PlaMaShuInt)
         {
-            string Result = "";
             string AllNO = "";
             long SumNO = -1;
             string NO = "";
@@ -413,21 +370,20 @@ namespace lornetra
                     {
                         string H2GongShiStr = H2GongShi.Text.Trim();
                         long H2GongShiInt = -1;
-                        long GeWeiMaInt = Convert.ToInt64(AllNO.Substring(2, 1));
-                        long GeWei = Convert.ToInt64(AllNO.Substring(3, 1));
-                        long ShiWei = Convert.ToInt64(AllNO.Substring(4, 1));
-                        SumNO = GeWeiMaInt + GeWei + ShiWei;
+                        long BaiWei = Convert.ToInt64(AllNO.Substring(2, 1));
+                        long ShiWei = Convert.ToInt64(AllNO.Substring(3, 1));
+                        long GeWei = Convert.ToInt64(AllNO.Substring(4, 1));
+                        SumNO = BaiWei + ShiWei + GeWei;
                         for (int j = 0; j < H2GongShiStr.Length; j++)
                         {
                             H2GongShiInt = H2GongShiInt + Asc(H2GongShiStr.Substring(j, 1));
                         }
-                        if (GeWei != 0)
+                        if (ShiWei != 0)
                         {
                             SumNO = SumNO + H2GongShiInt;
                         }
                         NO = SumNO.ToString();
                         NO = NO.Substring(NO.Length - 1, 1);
-                        long Length = NO.Length;
                         if (PlaMaShuInt > 1)
                         {
                             int MyWangLunCount = MyWangLunArrayList.Count;
@@ -471,16 +427,12 @@ namespace lornetra
                         {
                             continue;
                         }
-                        long GeWeiMaInt = Convert.ToInt64(AllNO.Substring(2, 1));
-                        long GeWei = Convert.ToInt64(AllNO.Substring(3, 1));
-                        long ShiWei = Convert.ToInt64(AllNO.Substring(4, 1));
-                        long SumNO1 = GeWeiMaInt + GeWei + ShiWei;
-                        string AllNtmp = SumNO1.ToString();
-                        AllNtmp = AllNtmp.Substring(AllNtmp.Length - 1, 1);
-
+                        long BaiWei = Convert.ToInt64(AllNO.Substring(2, 1));
+                        long ShiWei = Convert.ToInt64(AllNO.Substring(3, 1));
+                        long GeWei = Convert.ToInt64(AllNO.Substring(4, 1));
                         // Plan 2 hits only when both the position-3 and position-4 digits appear
                         // in the prediction, in any order and at any place.
-                        if ((NO.ToString().IndexOf(ShiWei.ToString()) > -1) && (NO.ToString().IndexOf(GeWei.ToString()) > -1))
+                        if ((NO.IndexOf(GeWei.ToString()) > -1) && (NO.IndexOf(ShiWei.ToString()) > -1))
                         {
                             TermIDReturn = MyKaiJiangGridView1.Rows[i - j].Cells["TermID"].Value.ToString();
                             AllNOReturn = MyKaiJiangGridView1.Rows[i - j].Cells["AllNO"].Value.ToString();
@@ -512,13 +464,12 @@ namespace lornetra
             long H3QiHaoInt = Convert.ToInt64(H3QiHao.Text);     //计划起始期号
             long H3MaShuInt = Convert.ToInt64(H3MaShu.Value); //获取多少码
 
-            int KaiJiangQiShuInt1 = Convert.ToInt16(KaiJiangQiShu.Text.Substring(9, 3));
             int H3QiHaoInt1 = Convert.ToInt16(H3QiHao.Text.Substring(8, 3));
             float TotalTime = 0;
             float CenterTime = 0;
             string ShowText = "";
             long HouKaiJiangInt = 0;
-            bool IsMalWin = false;
+            bool WeiKaiFlag = false;
 
             H3ArrayList.Clear();
             for (long i = H3QiHaoInt; i <= KaiJiangQiShuInt; i = i + H3QiShuInt)
@@ -543,10 +494,10 @@ namespace lornetra
                 if (Str1 != "")
                 {	//停追计划
                     if ((((i + H3QiShuInt - 1) > KaiJiangQiShuInt) && (Str1 == "未中")))
-                    {	ShouHaoShuYing = H3Chuo.Text;
+                    {
                         ShowText = ShowText + i.ToString().Substring(8, 3) + "-" + (i + H3QiShuInt - 1).ToString().Substring(8, 3) + "：" + H3FaBu.Text + " " + H3Zhuo.Text + NoStr + H3You.Text + " " +
                             H3WeiKai.Text + "\r\n";
-                        IsMalWin = true;
+                        WeiKaiFlag = true;
                     }
                     else
                     {
@@ -558,27 +509,12 @@ namespace lornetra
                 }
                 HouKaiJiangInt = i;
             }
-            if (!IsMalWin)
+            if (!WeiKaiFlag)
             {
                 if (HouKaiJiangInt <= KaiJiangQiShuInt)
                 {
                     string Str1 = H3PlanKaiJiangHaoMa(KaiJiangQiShuInt, H3QiShuInt, H3MaShuInt);
                     string NoStr = Str1.Substring(0, Str1.IndexOf(" ")); //截取第一以空格分开的第一段结果
-                    Str1 = Str1.Substring(Str1.IndexOf(" ") + 1, Str1.Length - Str1.IndexOf(" ") - 1);
-                    string KaiJiangQiHao = Str1.Substring(0, Str1.IndexOf(" ")); //截取以空格分开的第二段结果
-                    Str1 = Str1.Substring(Str1.IndexOf(" ") + 1, Str1.Length - Str1.IndexOf(" ") - 1);
-                    string KaiJiangHao = Str1.Substring(0, Str1.IndexOf(" ")); //截取以空格分开的第三段结果
-                    Str1 = Str1.Substring(Str1.IndexOf(" ") + 1, Str1.Length - Str1.IndexOf(" ") - 1);
-                    string ShouHaoShuYing = Str1; //截取以空格分开的第四段结果
-                    if (ShouHaoShuYing == "中奖")
-                    {
-                        ShouHaoShuYing = H3Dui.Text;
-                    }
-                    else if (ShouHaoShuYing == "未中")
-                    {
-                        ShouHaoShuYing = H3Chuo.Text;
-                    }
-
                     ShowText = ShowText + (KaiJiangQiShuInt + 1).ToString().Substring(8, 3) + "-" + (KaiJiangQiShuInt + H3QiShuInt - 1 + 1).ToString().Substring(8, 3) + "：" + H3FaBu.Text + " " + H3Zhuo.Text + NoStr + H3You.Text + " " + H3WeiKai.Text + "\r\n";
                 }
             }
@@ -590,7 +526,6 @@ namespace lornetra
         }
         string H3PlanKaiJiangHaoMa(long TermID, long QiShuInt, long PlaMaShuInt)
         {
-            string Result = "";
             string AllNO = "";
             long SumNO = -1;
             string NO = "";
@@ -607,21 +542,20 @@ namespace lornetra
                     {
                         string H3GongShiStr = H3GongShi.Text.Trim();
                         long H3GongShiInt = -1;
-                        long GeWeiMaInt = Convert.ToInt64(AllNO.Substring(2, 1));
-                        long GeWei = Convert.ToInt64(AllNO.Substring(3, 1));
-                        long ShiWei = Convert.ToInt64(AllNO.Substring(4, 1));
-                        SumNO = GeWeiMaInt + GeWei + ShiWei;
+                        long BaiWei = Convert.ToInt64(AllNO.Substring(2, 1));
+                        long ShiWei = Convert.ToInt64(AllNO.Substring(3, 1));
+                        long GeWei = Convert.ToInt64(AllNO.Substring(4, 1));
+                        SumNO = BaiWei + ShiWei + GeWei;
                         for (int j = 0; j < H3GongShiStr.Length; j++)
                         {
                             H3GongShiInt = H3GongShiInt + Asc(H3GongShiStr.Substring(j, 1));
                         }
-                        if (GeWeiMaInt != 0)
+                        if (BaiWei != 0)
                         {
                             SumNO = SumNO + H3GongShiInt;
                         }
                         NO = SumNO.ToString();
                         NO = NO.Substring(NO.Length - 1, 1);
-                        long Length = NO.Length;
                         if (PlaMaShuInt > 1)
                         {
                             int MyWangLunCount = MyWangLunArrayList.Count;
@@ -665,17 +599,13 @@ namespace lornetra
                         {
                             continue;
                         }
-                        long GeWeiMaInt = Convert.ToInt64(AllNO.Substring(2, 1));
-                        long GeWei = Convert.ToInt64(AllNO.Substring(3, 1));
-                        long ShiWei = Convert.ToInt64(AllNO.Substring(4, 1));
-                        long SumNO1 = GeWeiMaInt + GeWei + ShiWei;
-                        string AllNtmp = SumNO1.ToString();
-                        AllNtmp = AllNtmp.Substring(AllNtmp.Length - 1, 1);
-
+                        long BaiWei = Convert.ToInt64(AllNO.Substring(2, 1));
+                        long ShiWei = Convert.ToInt64(AllNO.Substring(3, 1));
+                        long GeWei = Convert.ToInt64(AllNO.Substring(4, 1));
                         // Plan 3 hits only when all three digits at positions 2 to 4 appear in the
                         // prediction. With a single-code prediction this needs all three to be
                         // that same digit.
-                        if ((NO.ToString().IndexOf(ShiWei.ToString()) > -1) && (NO.ToString().IndexOf(GeWei.ToString()) > -1) && (NO.ToString().IndexOf(GeWeiMaInt.ToString()) > -1))
+                        if ((NO.IndexOf(GeWei.ToString()) > -1) && (NO.IndexOf(ShiWei.ToString()) > -1) && (NO.IndexOf(BaiWei.ToString()) > -1))
                         {
                             TermIDReturn = MyKaiJiangGridView1.Rows[i - j].Cells["TermID"].Value.ToString();
                             AllNOReturn = MyKaiJiangGridView1.Rows[i - j].Cells["AllNO"].Value.ToString();
