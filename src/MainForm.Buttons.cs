@@ -1,17 +1,9 @@
 #region Using directives
 
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
-
-using System.Drawing.Text;
-using Microsoft.Win32;
-using System.Web;
-
-using System.Collections;
-using System.Management;
 
 #endregion
 

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Collections;
-using System.Web;
-using System.Web.SessionState;
 using System.Data.OleDb;
 
 
@@ -201,7 +199,7 @@ namespace lornetra
 					}else{
 						PreChosenDate =  Convert.ToDateTime(SPnumRows["OpenDate"].ToString().Trim());
 						System.TimeSpan ts;
-						DateTime TempDatetime= Convert.ToDateTime(PreChosenDate);
+						DateTime TempDatetime= PreChosenDate;
 						TempDatetime = TempDatetime.Date;
 						ts = TempDatetime.Subtract(PreShowDate);
 						// A gap includes both draw dates, so consecutive days give 2. Only the
@@ -273,7 +271,7 @@ namespace lornetra
 					StatDataRow["MaxNotShowDays"] = "10000";
 				}
 				
-				if(ThreeDNO1ShowTimes > 1){;
+				if(ThreeDNO1ShowTimes > 1){
 					// With n appearances there are n-1 gaps. The integer division truncates, so 25
 					// days over 4 gaps gives 6.
 					StatDataRow["AveNotShowDays"] = CounterTemp/(ThreeDNO1ShowTimes -1);
@@ -464,7 +462,7 @@ namespace lornetra
 					}else{
 						PreChosenDate =  Convert.ToDateTime(SPnumRows["OpenDate"].ToString().Trim());
 						System.TimeSpan ts;
-						DateTime TempDatetime= Convert.ToDateTime(PreChosenDate);
+						DateTime TempDatetime= PreChosenDate;
 						TempDatetime = TempDatetime.Date;
 						ts = TempDatetime.Subtract(PreShowDate);
 						NotShowDayTemp = ts.Days +1;
@@ -526,7 +524,7 @@ namespace lornetra
 					StatDataRow["MaxNotShowDays"] = "10000";
 				}
 				
-				if(ThreeDNO2ShowTimes > 1){;
+				if(ThreeDNO2ShowTimes > 1){
 					StatDataRow["AveNotShowDays"] = CounterTemp/(ThreeDNO2ShowTimes -1);
 					ShowNotShowDays.Sort();
 					long TMinNotShowDays = 0;
@@ -704,7 +702,7 @@ namespace lornetra
 					}else{
 						PreChosenDate =  Convert.ToDateTime(SPnumRows["OpenDate"].ToString().Trim());
 						System.TimeSpan ts;
-						DateTime TempDatetime= Convert.ToDateTime(PreChosenDate);
+						DateTime TempDatetime= PreChosenDate;
 						TempDatetime = TempDatetime.Date;
 						ts = TempDatetime.Subtract(PreShowDate);
 						NotShowDayTemp = ts.Days +1;
@@ -766,7 +764,7 @@ namespace lornetra
 					StatDataRow["MaxNotShowDays"] = "10000";
 				}
 				
-				if(ThreeDNO3ShowTimes > 1){;
+				if(ThreeDNO3ShowTimes > 1){
 					StatDataRow["AveNotShowDays"] = CounterTemp/(ThreeDNO3ShowTimes -1);
 					ShowNotShowDays.Sort();
 					long TMinNotShowDays = 0;
@@ -955,7 +953,7 @@ namespace lornetra
 					}else{
 						PreChosenDate =  Convert.ToDateTime(SPnumRows["OpenDate"].ToString().Trim());
 						System.TimeSpan ts;
-						DateTime TempDatetime= Convert.ToDateTime(PreChosenDate);
+						DateTime TempDatetime= PreChosenDate;
 						TempDatetime = TempDatetime.Date;
 						ts = TempDatetime.Subtract(PreShowDate);
 						NotShowDayTemp = ts.Days +1;
@@ -1268,7 +1266,7 @@ namespace lornetra
 					}else{
 						PreChosenDate =  Convert.ToDateTime(SPnumRows["OpenDate"].ToString().Trim());
 						System.TimeSpan ts;
-						DateTime TempDatetime= Convert.ToDateTime(PreChosenDate);
+						DateTime TempDatetime= PreChosenDate;
 						TempDatetime = TempDatetime.Date;
 						ts = TempDatetime.Subtract(PreShowDate);
 						// A gap counts both draw dates, so draws on two consecutive days give 2.
@@ -1680,7 +1678,7 @@ namespace lornetra
 					}else{
 						PreChosenDate =  Convert.ToDateTime(SPnumRows["OpenDate"].ToString().Trim());
 						System.TimeSpan ts;
-						DateTime TempDatetime= Convert.ToDateTime(PreChosenDate);
+						DateTime TempDatetime= PreChosenDate;
 						TempDatetime = TempDatetime.Date;
 						ts = TempDatetime.Subtract(PreShowDate);
 						NotShowDayTemp = ts.Days +1;
