@@ -684,7 +684,6 @@ namespace lornetra
 
                 String SelectCommand = "";
                 String TermID = "";
-                String MyOpenDateTemp = "";
                 String MyOpenDate = "";
                 String NO1 = "";
                 String NO2 = "";
@@ -712,8 +711,7 @@ namespace lornetra
                         //2区期号
                         TermID = "20" + sInputLine.Substring(0, sInputLine.IndexOf("期"));
 
-                        MyOpenDateTemp = TermID.Substring(0, 4) + "-" + TermID.Substring(4, 2) + "-" + TermID.Substring(6, 2);
-                        MyOpenDate = MyOpenDateTemp;
+                        MyOpenDate = TermID.Substring(0, 4) + "-" + TermID.Substring(4, 2) + "-" + TermID.Substring(6, 2);
 
                         // Skips three space-separated tokens to reach the drawn digits.
                         sInputLine = sInputLine.Substring(sInputLine.IndexOf(" ") + 1, sInputLine.Length - sInputLine.IndexOf(" ") - 1).Trim();

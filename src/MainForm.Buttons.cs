@@ -74,8 +74,7 @@ namespace lornetra
 
 		void FilterBtn_Click(object sender, EventArgs e)
 		{
-			string OutBeginDate = "最近2天";
-			Operate_MyGridView("所有", OutBeginDate);
+			Operate_MyGridView("所有", "最近2天");
 		}
 
 		void AddDataBtn_Click(object sender, EventArgs e)
@@ -540,8 +539,7 @@ namespace lornetra
 				// The grid is refreshed only when at least one new draw was inserted.
 				if (UpdateFlag)
 				{
-					string OutBeginDate = "最近2天";
-					Operate_MyGridView("所有", OutBeginDate);
+					Operate_MyGridView("所有", "最近2天");
 				}
 				Infotxt.Text = "数据更新完成！";
 			}

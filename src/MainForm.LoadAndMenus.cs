@@ -29,12 +29,10 @@ namespace lornetra
                 /* 更新实时时间 */
                 RealTime.Text = "时间：" + Convert.ToString(DateTime.Now);
 
-                strDB = "";
                 strFile = AppDomain.CurrentDomain.BaseDirectory + "SystemConfig.mdb";
                 strDB = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strFile + ";Jet OLEDB:Database Password=<DB_PASSWORD>";
 
                 /* 更新版权信息 */
-                SQLStr = "";
                 SQLStr = "SELECT * FROM SYS_CopyRight_B";
                 DBConn = new OleDbConnection(strDB);
                 DBCmd = new OleDbCommand(SQLStr, DBConn);
@@ -186,11 +184,9 @@ namespace lornetra
 
 
                 /* 显示开奖信息 */
-                string tempStr;
-                tempStr = "最近2天";
                 // Fills the grids and the issue-number combo boxes for the last two days. The
                 // SelectedIndex settings below rely on those lists already being populated.
-                Operate_MyGridView("所有", tempStr);
+                Operate_MyGridView("所有", "最近2天");
                 // Selects entry 39 (the 40th) when the list holds more than 40 entries, otherwise
                 // the last entry. With an empty list, Count - 1 is -1, which clears the selection
                 // instead of failing.
