@@ -9,7 +9,6 @@ namespace lornetra
     public partial class MainForm : Form
     {
         private System.ComponentModel.IContainer components = null;
-        private ArrayList HisAllNOXLArrayList = new ArrayList();
         private ArrayList H1ArrayList = new ArrayList();
         private ArrayList H2ArrayList = new ArrayList();
         private ArrayList H3ArrayList = new ArrayList();
