@@ -38,7 +38,7 @@ namespace lornetra
             string HeZhiXuShu = "";
             long HeZhiQiHaoJiLv = 0;
 
-            bool HeZhiToQiShouFlag = false;
+            bool HeZhiWeiKaiFlag = false;
 
             // Clears the codes used by the duplicate check, so that each refresh starts without
             // any.
@@ -85,7 +85,7 @@ namespace lornetra
                         HeZhiXuShu = HeZhiXuShu + PlanQiHao.ToString().Substring(8, 3) + "-" + (PlanQiHao + TouZhuQiShu - 1).ToString().Substring(8, 3)
                             + "：" + this.HeZhiFaBu.Text + " " + this.HeZhiZhuo.Text + HeZhiPlanQR + this.HeZhiYou.Text + " " + this.HeZhiWeiKai.Text
                             + "\r\n";
-                        HeZhiToQiShouFlag = true;
+                        HeZhiWeiKaiFlag = true;
                     }
                     else
                     {
@@ -104,7 +104,7 @@ namespace lornetra
                 // checks it.
                 HeZhiQiHaoJiLv = PlanQiHao;
             }
-            if (!HeZhiToQiShouFlag)
+            if (!HeZhiWeiKaiFlag)
             {
                 // Once every plan is settled, shows the next window, starting at the term after
                 // the newest one. It uses the code derived from the newest draw and does not count

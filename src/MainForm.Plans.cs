@@ -64,8 +64,8 @@ namespace lornetra
             long H1MaShuInt = Convert.ToInt64(H1MaShu.Value); //获取多少码
 
             int H1QiHaoInt1 = Convert.ToInt16(H1QiHao.Text.Substring(8, 3));
-            float TotalTime = 0;
-            float CenterTime = 0;
+            float TotalCount = 0;
+            float ZhongCount = 0;
             string ShowText = "";
             long HouKaiJiangInt = 0;
             bool WeiKaiFlag = false;
@@ -90,13 +90,13 @@ namespace lornetra
                 if (ShouHaoShuYing == "中奖")
                 {
                     ShouHaoShuYing = H1Dui.Text;
-                    CenterTime++;
+                    ZhongCount++;
                 }
                 else if (ShouHaoShuYing == "未中")
                 {
                     ShouHaoShuYing = H1Chuo.Text;
                 }
-                // Only spans whose term was found in the grid count toward TotalTime. CenterTime
+                // Only spans whose term was found in the grid count toward TotalCount. ZhongCount
                 // counts only hits found in this loop, never the tail row.
                 if (Str1 != "")
                 {	//停追计划
@@ -122,7 +122,7 @@ namespace lornetra
                         // next span starts at …016.
                         i = Convert.ToInt64(KaiJiangQiHao) + 1 - H1QiShuInt;
                     }
-                    TotalTime++;
+                    TotalCount++;
                 }
                 HouKaiJiangInt = i;
             }
@@ -142,7 +142,7 @@ namespace lornetra
             ShowText = ShowText + "\r\n\r\n";
             // Accuracy is hits over counted spans, as a percentage with two decimals. Example: 3
             // of 4 gives "75.00%".
-            ShowText = ShowText + "    本计划共" + TotalTime.ToString() + "次，准确率为：" + (CenterTime / TotalTime * 100).ToString("00.00") + "%";
+            ShowText = ShowText + "    本计划共" + TotalCount.ToString() + "次，准确率为：" + (ZhongCount / TotalCount * 100).ToString("00.00") + "%";
             ShowText = ShowText + "\r\n\r\n";
             ShowText = ShowText  + H1ZHuoZhe.Text;
             ResultText.Text = ShowText;
@@ -293,8 +293,8 @@ namespace lornetra
             long H2MaShuInt = Convert.ToInt64(H2MaShu.Value); //获取多少码
 
             int H2QiHaoInt1 = Convert.ToInt16(H2QiHao.Text.Substring(8, 3));
-            float TotalTime = 0;
-            float CenterTime = 0;
+            float TotalCount = 0;
+            float ZhongCount = 0;
             string ShowText = "";
             long HouKaiJiangInt = 0;
             bool WeiKaiFlag = false;
@@ -313,7 +313,7 @@ namespace lornetra
                 if (ShouHaoShuYing == "中奖")
                 {
                     ShouHaoShuYing = H2Dui.Text;
-                    CenterTime++;
+                    ZhongCount++;
                 }
                 else if (ShouHaoShuYing == "未中")
                 {
@@ -333,7 +333,7 @@ namespace lornetra
                             KaiJiangQiHao.Substring(8, 3) + "期：" + KaiJiangHao + " " + ShouHaoShuYing + "\r\n";
                         i = Convert.ToInt64(KaiJiangQiHao) + 1 - H2QiShuInt;
                     }
-                    TotalTime++;
+                    TotalCount++;
                 }
                 HouKaiJiangInt = i;
             }
@@ -347,7 +347,7 @@ namespace lornetra
                 }
             }
             ShowText = ShowText + "\r\n\r\n";
-            ShowText = ShowText + "    本计划共" + TotalTime.ToString() + "次，准确率为：" + (CenterTime / TotalTime * 100).ToString("00.00") + "%";
+            ShowText = ShowText + "    本计划共" + TotalCount.ToString() + "次，准确率为：" + (ZhongCount / TotalCount * 100).ToString("00.00") + "%";
             ShowText = ShowText + "\r\n\r\n";
             ShowText = ShowText + H2ZHuoZhe.Text;
             ResultText.Text = ShowText;
@@ -465,8 +465,8 @@ namespace lornetra
             long H3MaShuInt = Convert.ToInt64(H3MaShu.Value); //获取多少码
 
             int H3QiHaoInt1 = Convert.ToInt16(H3QiHao.Text.Substring(8, 3));
-            float TotalTime = 0;
-            float CenterTime = 0;
+            float TotalCount = 0;
+            float ZhongCount = 0;
             string ShowText = "";
             long HouKaiJiangInt = 0;
             bool WeiKaiFlag = false;
@@ -485,7 +485,7 @@ namespace lornetra
                 if (ShouHaoShuYing == "中奖")
                 {
                     ShouHaoShuYing = H3Dui.Text;
-                    CenterTime++;
+                    ZhongCount++;
                 }
                 else if (ShouHaoShuYing == "未中")
                 {
@@ -505,7 +505,7 @@ namespace lornetra
                             KaiJiangQiHao.Substring(8, 3) + "期：" + KaiJiangHao + " " + ShouHaoShuYing + "\r\n";
                         i = Convert.ToInt64(KaiJiangQiHao) + 1 - H3QiShuInt;
                     }
-                    TotalTime++;
+                    TotalCount++;
                 }
                 HouKaiJiangInt = i;
             }
@@ -519,7 +519,7 @@ namespace lornetra
                 }
             }
             ShowText = ShowText + "\r\n\r\n";
-            ShowText = ShowText + "    本计划共" + TotalTime.ToString() + "次，准确率为：" + (CenterTime / TotalTime * 100).ToString("00.00") + "%";
+            ShowText = ShowText + "    本计划共" + TotalCount.ToString() + "次，准确率为：" + (ZhongCount / TotalCount * 100).ToString("00.00") + "%";
             ShowText = ShowText + "\r\n\r\n";
             ShowText = ShowText + H3ZHuoZhe.Text;
             ResultText.Text = ShowText;
