@@ -529,57 +529,57 @@ namespace lornetra
             long XuShuMaxCount = System.Convert.ToInt64(this.ShouShuoTiaoShu.Value);
             if (this.ShouShuoCount < XuShuMaxCount)
             {
-                Random gg = new Random();
-                int tt = System.Convert.ToUInt16(this.ZhunQueLu.Value);
-                string mm = "";
+                Random MyRandom = new Random();
+                int ZhunQueLuInt = System.Convert.ToUInt16(this.ZhunQueLu.Value);
+                string GongShiStr = "";
 
                 // The length is 12 to 19 tokens. The first half are letters, because Next's upper
                 // bound is exclusive, so the range is 'A' to 'Y'. The rest are numbers from 1 to
                 // 98. The four operators go after random token positions.
-                int pp = gg.Next(12, 20);
-                int ff = gg.Next(2, pp - 2);
-                int hh = gg.Next(2, pp - 2);
-                int ii = gg.Next(5, pp - 2);
-                int jj = gg.Next(5, pp - 2);
+                int GongShiLength = MyRandom.Next(12, 20);
+                int JiaPos = MyRandom.Next(2, GongShiLength - 2);
+                int JianPos = MyRandom.Next(2, GongShiLength - 2);
+                int ChengPos = MyRandom.Next(5, GongShiLength - 2);
+                int ChuPos = MyRandom.Next(5, GongShiLength - 2);
                 // The accuracy column is a random integer from ZhunQueLu.Value to 99. It is not
                 // computed from draws.
-                tt = gg.Next(tt, 100);
+                ZhunQueLuInt = MyRandom.Next(ZhunQueLuInt, 100);
 
-                for (int count = 0; count < pp; count++)
+                for (int count = 0; count < GongShiLength; count++)
                 {
-                    if (count < (pp / 2))
+                    if (count < (GongShiLength / 2))
                     {
-                        mm = mm + (char)gg.Next(65, 90);
+                        GongShiStr = GongShiStr + (char)MyRandom.Next(65, 90);
                     }
                     else
                     {
-                        mm = mm + gg.Next(1, 99).ToString();
+                        GongShiStr = GongShiStr + MyRandom.Next(1, 99).ToString();
                     }
 
-                    if (count == ff)
+                    if (count == JiaPos)
                     {
-                        mm = mm + "+";
+                        GongShiStr = GongShiStr + "+";
                     }
-                    if (count == ii)
+                    if (count == ChengPos)
                     {
-                        mm = mm + "*";
+                        GongShiStr = GongShiStr + "*";
                     }
-                    if (count == hh)
+                    if (count == JianPos)
                     {
-                        mm = mm + "-";
+                        GongShiStr = GongShiStr + "-";
                     }
-                    if (count == jj)
+                    if (count == ChuPos)
                     {
-                        mm = mm + "/";
+                        GongShiStr = GongShiStr + "/";
                     }
                 }
-                this.GongShiGridView.Rows.Add(new object[] { mm, tt.ToString() });
+                this.GongShiGridView.Rows.Add(new object[] { GongShiStr, ZhunQueLuInt.ToString() });
                 this.GongShitimer.Enabled = true;
                 this.ShouShuoCount++;
                 // The first generated formula is put into the formula box at once.
                 if (this.ShouShuoCount == 1)
                 {
-                    this.GongShitext.Text = mm;
+                    this.GongShitext.Text = GongShiStr;
                 }
             }
             else
