@@ -35,8 +35,8 @@ namespace lornetra
 
 		void 数据录入IToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			ThreeDIN In = new ThreeDIN();
-			In.Show();
+			ThreeDIN MyThreeDIN = new ThreeDIN();
+			MyThreeDIN.Show();
 		}
 
 		void StatBtn_Click(object sender, EventArgs e)
